@@ -1,0 +1,25 @@
+using System;
+
+internal abstract class BoundedValue : EncodingBase
+{
+	public sealed override byte HeaderByte
+	{
+		get
+		{
+			// Throws until afo is non-negative, and returns only its low byte.
+			if (this.afo < 0L)
+			{
+				throw new InvalidOperationException();
+			}
+			return (byte)this.afo;
+		}
+	}
+
+	public sealed override int Priority
+	{
+		get
+		{
+			return 100;
+		}
+	}
+}
