@@ -66,6 +66,8 @@ static partial class AppStartup
 			OperatingSystem os = Environment.OSVersion;
 			// Startup requires NT version 5.0 or higher, and the native query must succeed with a
 			// major version below 10 or exactly 10.0.
+			// Mono on a Unix host has no NT version and no ntdll: it passes here.
+			if (os.Platform == PlatformID.Unix && Type.GetType("Mono.Runtime") != null) { toStart = true; }
 			if (os.Platform == PlatformID.Win32NT && os.Version >= new Version(5,0)) 
 			{
 				uint major, minor, build;

@@ -162,7 +162,7 @@ sealed class ResourceCache {
     /// <summary>
     /// The buffer caches by their settings
     /// </summary>
-    Dictionary<CacheSettings, BufferCache> caches;
+    Dictionary<TuningParameters, BufferCache> caches;
     /// <summary>
     /// Initializer
     /// </summary>
@@ -173,7 +173,7 @@ sealed class ResourceCache {
     /// </summary>
     /// <param name="settings">The settings whose cache must be derived</param>
     /// <returns>The buffer cache</returns>
-    internal BufferCache GetOrCreate(CacheSettings settings) {
+    internal BufferCache GetOrCreate(TuningParameters settings) {
         // Null is rejected before the lock is taken.
         if (settings == null) throw new ArgumentNullException();
         object lockObject = syncRoot;
@@ -182,10 +182,10 @@ sealed class ResourceCache {
         System.Threading.Monitor.Enter(lockObject);
         try {
             if (caches == null) {
-                caches = new Dictionary<CacheSettings, BufferCache>();
+                caches = new Dictionary<TuningParameters, BufferCache>();
             }
             BufferCache cache;
-            // Caches are keyed by CacheSettings equality and are never removed, so equal settings
+            // Caches are keyed by TuningParameters equality and are never removed, so equal settings
             // always get the same cache for the lifetime of this object.
             if (!caches.TryGetValue(settings, out cache)) {
                 cache = new BufferCache(settings);

@@ -76,7 +76,7 @@ internal sealed class ChannelSettingsPanel : UserControl, IMessageSink {
 	private NumericUpDown toneFilterCutoffNumericUpDown;
 	private TransparentTrackBar toneFilterCutoffTrackBar;
 	private Label toneFilterCutoffLabel;
-	private CurveGraph delayTransientGraph;
+	private GraphControl delayTransientGraph;
 	private NumericUpDown toneFilterFmNumericUpDown;
 	private TransparentTrackBar toneFilterFmTrackBar;
 	private Label toneFilterFmLabel;
@@ -342,45 +342,45 @@ internal sealed class ChannelSettingsPanel : UserControl, IMessageSink {
 			}
 			try {
 				WriteSettings();
-				delayTransientGraph.fhb().Clear();
-				CurveGraph.CurveSeries red = new CurveGraph.CurveSeries();
-				red.epj(System.Drawing.Pens.Red);
-				red.epj(AppIcons.ffh());
-				red.epj(127f);
-				red.epj(130);
-				CurveGraph.CurveSeries orange = new CurveGraph.CurveSeries();
-				orange.epj(System.Drawing.Pens.Orange);
-				orange.epj(AppIcons.ffi());
-				orange.epj(127f);
-				orange.epj(130);
-				CurveGraph.CurveSeries blue = new CurveGraph.CurveSeries();
-				blue.epj(System.Drawing.Pens.Blue);
-				blue.epj(AppIcons.ffj());
-				blue.epj(127f);
-				blue.epj(130);
-				CurveGraph.CurveSeries green = new CurveGraph.CurveSeries();
-				green.epj(System.Drawing.Pens.Green);
-				green.epj(AppIcons.ffk());
-				green.epj(127f);
-				green.epj(130);
+				delayTransientGraph.GetSeries().Clear();
+				GraphControl.DataSeries red = new GraphControl.DataSeries();
+				red.SetPen(System.Drawing.Pens.Red);
+				red.SetName(AppIcons.ffh());
+				red.SetMaxHeight(127f);
+				red.SetLength(130);
+				GraphControl.DataSeries orange = new GraphControl.DataSeries();
+				orange.SetPen(System.Drawing.Pens.Orange);
+				orange.SetName(AppIcons.ffi());
+				orange.SetMaxHeight(127f);
+				orange.SetLength(130);
+				GraphControl.DataSeries blue = new GraphControl.DataSeries();
+				blue.SetPen(System.Drawing.Pens.Blue);
+				blue.SetName(AppIcons.ffj());
+				blue.SetMaxHeight(127f);
+				blue.SetLength(130);
+				GraphControl.DataSeries green = new GraphControl.DataSeries();
+				green.SetPen(System.Drawing.Pens.Green);
+				green.SetName(AppIcons.ffk());
+				green.SetMaxHeight(127f);
+				green.SetLength(130);
 				for (int n = 0; n <= 127; n++) {
-					red.fhl().Add(
+					red.GetPoints().Add(
 						(float)ComputeCurveValue(n, redLevel)
 					);
-					orange.fhl().Add(
+					orange.GetPoints().Add(
 						(float)ComputeCurveValue(n, orangeLevel)
 					);
-					blue.fhl().Add(
+					blue.GetPoints().Add(
 						(float)ComputeCurveValue(n, blueLevel)
 					);
-					green.fhl().Add(
+					green.GetPoints().Add(
 						(float)ComputeCurveValue(n, greenLevel)
 					);
 				}
-				delayTransientGraph.fhb().Add(orange);
-				delayTransientGraph.fhb().Add(red);
-				delayTransientGraph.fhb().Add(green);
-				delayTransientGraph.fhb().Add(blue);
+				delayTransientGraph.GetSeries().Add(orange);
+				delayTransientGraph.GetSeries().Add(red);
+				delayTransientGraph.GetSeries().Add(green);
+				delayTransientGraph.GetSeries().Add(blue);
 				delayTransientGraph.Refresh();
 			} catch {
 			}
@@ -460,7 +460,7 @@ internal sealed class ChannelSettingsPanel : UserControl, IMessageSink {
 		panpotNumericUpDown = new NumericUpDown();
 		panpotTrackBar = new TransparentTrackBar();
 		panpotLabel = new Label();
-		delayTransientGraph = new CurveGraph();
+		delayTransientGraph = new GraphControl();
 		lfoGroupBox = new GroupBox();
 		lfoAmpCheckBox = new CheckBox();
 		lfoAmpNumericUpDown = new NumericUpDown();
@@ -1043,25 +1043,25 @@ internal sealed class ChannelSettingsPanel : UserControl, IMessageSink {
 		panpotLabel.Name = "sectionPanpotLabel";
 		resources.ApplyResources(delayTransientGraph, "sectionDelayTransientGraph");
 		delayTransientGraph.BackColor = System.Drawing.Color.Transparent;
-		delayTransientGraph.eop(true);
-		delayTransientGraph.eoq(true);
-		delayTransientGraph.eor(false);
-		delayTransientGraph.eos(true);
-		delayTransientGraph.eot(true);
-		delayTransientGraph.eou(true);
-		delayTransientGraph.eov(true);
-		delayTransientGraph.eow(false);
-		delayTransientGraph.eox(false);
-		delayTransientGraph.eoy(true);
-		delayTransientGraph.eoz(false);
-		delayTransientGraph.epa(false);
-		delayTransientGraph.epb(true);
-		delayTransientGraph.epc(true);
+		delayTransientGraph.SetBorderShown(true);
+		delayTransientGraph.SetShowBottomLabels(true);
+		delayTransientGraph.SetMirrorBottomLabels(false);
+		delayTransientGraph.SetShowGrid(true);
+		delayTransientGraph.SetShowAxisLabels(true);
+		delayTransientGraph.SetShowLeftLabels(true);
+		delayTransientGraph.SetShowLegend(true);
+		delayTransientGraph.SetIntegerScale(false);
+		delayTransientGraph.SetShowRightLabels(false);
+		delayTransientGraph.SetShowTitle(true);
+		delayTransientGraph.SetShowTopLabels(false);
+		delayTransientGraph.SetMirrorTopLabels(false);
+		delayTransientGraph.SetShowVerticalGrid(true);
+		delayTransientGraph.SetShowHorizontalGrid(true);
 		delayTransientGraph.Name = "sectionDelayTransientGraph";
-		delayTransientGraph.eop(13);
-		delayTransientGraph.eop(130f);
-		delayTransientGraph.eoq(10);
-		delayTransientGraph.eoq(100f);
+		delayTransientGraph.SetXDivisions(13);
+		delayTransientGraph.SetXMax(130f);
+		delayTransientGraph.SetYDivisions(10);
+		delayTransientGraph.SetYMax(100f);
 		resources.ApplyResources(lfoGroupBox, "sectionLFOGroupBox");
 		lfoGroupBox.Controls.Add(lfoAmpCheckBox);
 		lfoGroupBox.Controls.Add(lfoAmpNumericUpDown);

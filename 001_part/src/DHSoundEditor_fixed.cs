@@ -3,7 +3,7 @@
 /// has to override Value itself.
 /// </summary>
 internal abstract class NodeBase : CopyableNode {
-    public override object Value {
+    public new virtual object Value {
         get {
             throw new System.InvalidOperationException();
         }
@@ -314,7 +314,7 @@ internal sealed class StringValue : CopyableNode {
     public void SetText(string value) {
         text = value;
     }
-    public override object Value {
+    public new object Value {
         get {
             return GetText();
         }

@@ -447,7 +447,7 @@ sealed class ArrayVariant : CopyableNode
     }
 }
 
-sealed class Int32Variant : TextCell
+sealed class Int32Variant : ValueCell
 {
     public Int32Variant()
     {
@@ -464,7 +464,7 @@ sealed partial class BufferCache
     private CachedBuffer[] frames;
     private Dictionary<int, CachedBuffer> frameIndex;
     private volatile bool initialized;
-    private CacheSettings settings;
+    private TuningParameters settings;
     private Dictionary<int, WeakReference> buffers;
     private object bufferLock;
     private int pruneThreshold;
@@ -472,7 +472,7 @@ sealed partial class BufferCache
     private int recentIndex;
     private readonly object syncRoot = new object();
 
-    public BufferCache(CacheSettings settings)
+    public BufferCache(TuningParameters settings)
     {
         this.settings = settings;
     }
@@ -494,16 +494,16 @@ sealed partial class BufferCache
             {
                 return;
             }
-            frames = new CachedBuffer[settings.cme()];
-            for (int i = 0; i < settings.cme(); i++)
+            frames = new CachedBuffer[settings.GetCount()];
+            for (int i = 0; i < settings.GetCount(); i++)
             {
                 frames[i] = new CachedBuffer();
             }
             frameIndex = new Dictionary<int, CachedBuffer>();
             buffers = new Dictionary<int, WeakReference>();
             bufferLock = new object();
-            pruneThreshold = settings.cmf();
-            recentBuffers = new object[settings.cmg()];
+            pruneThreshold = settings.GetStep();
+            recentBuffers = new object[settings.GetDepth()];
             initialized = true;
         }
     }
@@ -525,7 +525,7 @@ sealed partial class BufferCache
             // they are filled before any used slot is evicted.
             int oldest = 0;
             DateTime oldestTime = frames[0].Timestamp;
-            for (int i = 1; i < settings.cme(); i++)
+            for (int i = 1; i < settings.GetCount(); i++)
             {
                 if (frames[i].Timestamp < oldestTime)
                 {
@@ -538,7 +538,7 @@ sealed partial class BufferCache
             // offset is mapped to null instead of removed.
             if (slot.Data == null)
             {
-                slot.Data = new byte[settings.cmc()];
+                slot.Data = new byte[settings.GetOffset()];
             }
             else
             {
@@ -548,7 +548,7 @@ sealed partial class BufferCache
             frameIndex[slot.Offset] = slot;
             // Nulled keys build up, so they are purged once the index holds more than twice the
             // slot count. With 4 slots, that is more than 8 keys.
-            if (frameIndex.Count > settings.cme() * 2)
+            if (frameIndex.Count > settings.GetCount() * 2)
             {
                 RemoveEmptySlots();
             }
@@ -592,7 +592,7 @@ sealed partial class BufferCache
 
     /// <summary>
     /// Stamps the source with the current time, so a read through TryGet renews the cached slot's
-    /// age and Store makes the new slot the newest. It always copies cmc() bytes whatever Length
+    /// age and Store makes the new slot the newest. It always copies GetOffset() bytes whatever Length
     /// is, so both Data arrays need at least that many.
     /// </summary>
     private void CopyFrame(CachedBuffer source, CachedBuffer target)
@@ -601,7 +601,7 @@ sealed partial class BufferCache
         target.Offset = source.Offset;
         target.Length = source.Length;
         target.Timestamp = source.Timestamp;
-        Buffer.BlockCopy(source.Data, 0, target.Data, 0, settings.cmc());
+        Buffer.BlockCopy(source.Data, 0, target.Data, 0, settings.GetOffset());
     }
 
     /// <summary>

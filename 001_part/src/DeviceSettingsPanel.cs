@@ -163,6 +163,10 @@ internal sealed class DeviceSettingsPanel : System.Windows.Forms.UserControl, IM
 		}
 	}
 
+	void IMessageSink.Handle(int value) { SelectedIndex = value; }
+	void IMessageSink.Handle(MainForm value) { MainWindow = value; }
+	void IMessageSink.Handle(SampleLibrary value) { Library = value; }
+
 	private void ptLinear_CheckedChanged(object sender, System.EventArgs e) {
 		// A radio button also raises CheckedChanged when it loses its check. Testing Checked means
 		// only the newly selected button writes: octave 0, linear 1, logarithmic 2.

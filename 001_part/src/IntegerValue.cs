@@ -1,7 +1,7 @@
-internal sealed class IntegerValue : TextCell
+internal sealed class IntegerValue : ValueCell
 {
 	/// <summary>
-	/// All behaviour comes from TextCell. This only fixes the argument passed to dnz.
+	/// All behaviour comes from ValueCell. This only fixes the argument passed to dnz.
 	/// </summary>
 	public IntegerValue()
 	{

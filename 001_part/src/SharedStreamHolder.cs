@@ -1,7 +1,7 @@
 /* SharedStreamHolder: Hands out markers that share one set of known tags. */
 using System.Runtime.CompilerServices;
 
-internal static class SharedStreamHolder
+internal static partial class SharedStreamHolder
 {
 	private static KnownTags _tags;
 

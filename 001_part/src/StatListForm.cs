@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using BellaRex.Audio;
 
 /// <summary>
 /// Read-only panel listing which function key triggers each output, sound slot and special

@@ -43,17 +43,17 @@ internal static class TypeHelper {
 	/// outermost first, so the innermost modifier ends on top. For example, int*[] pushes an array
 	/// and then a pointer.
 	/// </summary>
-	public static Stack<Size2D> BuildModifierStack(Type type) {
-		var stack = new Stack<Size2D>();
+	public static Stack<TypeModifier> BuildModifierStack(Type type) {
+		var stack = new Stack<TypeModifier>();
 		while(true) {
 			if(type.IsArray) {
-				stack.Push(new Size2D { Width = 0, Height = type.GetArrayRank() });
+				stack.Push(new TypeModifier { Kind = 0, Rank = type.GetArrayRank() });
 			}
 			else if(type.IsByRef) {
-				stack.Push(new Size2D { Width = 1 });
+				stack.Push(new TypeModifier { Kind = 1 });
 			}
 			else if(type.IsPointer) {
-				stack.Push(new Size2D { Width = 2 });
+				stack.Push(new TypeModifier { Kind = 2 });
 			}
 			else break;
 			type = type.GetElementType();
@@ -64,19 +64,19 @@ internal static class TypeHelper {
 	/// Suffixes are read right to left, giving the same stack order as BuildModifierStack. "[,,]"
 	/// gives rank 3. Any other character inside the brackets, or a missing '[', throws.
 	/// </summary>
-	public static Stack<Size2D> ParseModifierStack(string typeName) {
-		var stack = new Stack<Size2D>();
+	public static Stack<TypeModifier> ParseModifierStack(string typeName) {
+		var stack = new Stack<TypeModifier>();
 		while(true) {
 			if(typeName.EndsWith("&", StringComparison.Ordinal)) {
-				stack.Push(new Size2D { Width = 1 });
+				stack.Push(new TypeModifier { Kind = 1 });
 				typeName = typeName.Substring(0, typeName.Length - 1);
 			}
 			else if(typeName.EndsWith("*", StringComparison.Ordinal)) {
-				stack.Push(new Size2D { Width = 2 });
+				stack.Push(new TypeModifier { Kind = 2 });
 				typeName = typeName.Substring(0, typeName.Length - 1);
 			}
 			else if(typeName.EndsWith("[]", StringComparison.Ordinal)) {
-				stack.Push(new Size2D { Width = 0, Height = 1 });
+				stack.Push(new TypeModifier { Kind = 0, Rank = 1 });
 				typeName = typeName.Substring(0, typeName.Length - 2);
 			}
 			else if(typeName.EndsWith("]", StringComparison.Ordinal)) {
@@ -93,22 +93,22 @@ internal static class TypeHelper {
 				}
 				if(start < 0) throw new InvalidOperationException();
 				typeName = typeName.Substring(0, start);
-				stack.Push(new Size2D { Width = 0, Height = rank });
+				stack.Push(new TypeModifier { Kind = 0, Rank = rank });
 			}
 			else break;
 		}
 		return stack;
 	}
-	public static Type ApplyModifiers(Type type, Stack<Size2D> mods) {
+	public static Type ApplyModifiers(Type type, Stack<TypeModifier> mods) {
 		while(mods.Count > 0) {
 			// Popping innermost first rebuilds the type from the inside out. For int*[], the
 			// pointer is applied first and then the array.
 			var mod = mods.Pop();
-			switch(mod.Width) {
+			switch(mod.Kind) {
 				case 0:
 					// Rank 1 uses MakeArrayType() to get T[], because MakeArrayType(1) yields the
 					// distinct T[*] type.
-					type = mod.Height == 1 ? type.MakeArrayType() : type.MakeArrayType(mod.Height);
+					type = mod.Rank == 1 ? type.MakeArrayType() : type.MakeArrayType(mod.Rank);
 					break;
 				case 1: type = type.MakeByRefType(); break;
 				case 2: type = type.MakePointerType(); break;

@@ -1,4 +1,3 @@
-using BellaRex.Audio;
 using System;
 
 /// <summary>

@@ -432,4 +432,18 @@ internal sealed class AppResources {
     internal static string GetString72() {
         return GetResourceManager().GetString(StringDecoder.alo(215132708), resourceCulture);
     }
+
+    internal static System.Drawing.Icon AppIcon {
+        get {
+            object obj = GetResourceManager().GetObject("AppIcon", resourceCulture);
+            return ((System.Drawing.Icon)(obj));
+        }
+    }
+
+    internal static System.Drawing.Bitmap Logo {
+        get {
+            object obj = GetResourceManager().GetObject("Logo", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+    }
 }

@@ -124,7 +124,7 @@ internal sealed class IntelHexImage
                         char[] ch1 = new char[2] { (char)fin.ReadByte(), (char)fin.ReadByte() };
                         string sl = new string(ch1);
                         checksum += Convert.ToByte(sl, 16);
-                        base_addr = Convert.ToUInt16(sh + sl, 16) << 3;
+                        base_addr = Convert.ToUInt16(sh + sl, 16) << 4;
                         if (extended_addr != 0x02 || addr != 0 || (base_addr & 0x07) != 0)
                             throw new InvalidDataException();
                     }

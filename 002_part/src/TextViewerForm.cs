@@ -13,7 +13,7 @@ internal sealed class TextViewerForm : Form
     public TextViewerForm(string text)
     {
         InitializeComponent();
-        Icon = AppResources.ces();
+        Icon = AppResources.AppIcon;
         textBox.Text = text;
     }
 

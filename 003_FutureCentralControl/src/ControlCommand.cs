@@ -42,9 +42,9 @@ internal sealed class ControlCommand : TransferBuffer
     /// <summary>
     /// One byte is expected in reply, even though WriteTo writes three.
     /// </summary>
-    public override int GetExpectedLength
+    public override int GetExpectedLength()
     {
-        get { return 1; }
+        return 1;
     }
 
     public override int WriteTo(byte[] OutArray, int offset)

@@ -774,7 +774,7 @@ internal sealed partial class HomePanel : UserControl
 
     private void ReadDecoderOptionsClick(object sender, EventArgs e)
     {
-        MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.ReadDecoderOptions);
+        MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.ReadDecoderConfiguration);
         request.Payload = new FlagHolder(new be(false));
         mForm.EnqueueWorkItem(request);
     }

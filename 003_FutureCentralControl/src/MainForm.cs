@@ -194,7 +194,7 @@ internal sealed partial class MainForm : Form
 			// the panel has already been created.
 			case WorkKind.RefreshDecoder:
 				if (this.homePanel != null)
-					this.homePanel.afu();
+					this.homePanel.ClearSx2paList();
 				this.ShowStatus(StatusKind.Working, Resources.cah());
 				break;
 			case WorkKind.ReadDecoder:
@@ -971,7 +971,25 @@ internal sealed partial class MainForm : Form
 		WriteValue,
 		WriteRegister,
 		RefreshDccStatus,
-		WriteValues
+		WriteValues,
+		// the names HomePanel, ItemGridControl and DecoderConfigForm queue
+		ReadDecoderSettings = ReadConfiguration,
+		WriteDecoderSettings = WriteConfiguration,
+		WriteDecoderOptions = WriteDecoderConfiguration,
+		ReadSx2paList = RefreshDecoder,
+		ReadSx2paItem = ReadDecoder,
+		ReadSx2paAddress = ReadDecoderOptions,
+		WriteSx2paAddress = UpdateFirmware,
+		WriteSx2paItem = UpdateDecoderFirmware,
+		WriteSx2paList = UpdateBaseFirmware,
+		ReadDccList = ScanDcc,
+		ReadDccItem = ReadDccStatus,
+		ReadDccAddress = RefreshDccStatus,
+		WriteDccItem = WriteValue,
+		WriteDccAddress = WriteRegister,
+		WriteDccList = WriteValues,
+		ChannelCommand,
+		SetDecoderFunction
 	}
 
 	private enum StatusKind

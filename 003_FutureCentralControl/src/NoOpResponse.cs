@@ -3,6 +3,10 @@
 /// </summary>
 internal sealed class NoOpResponse : BoundedCommand
 {
+    public NoOpResponse(bool isSynchronous) : base(isSynchronous)
+    {
+    }
+
     public override int WriteTo(byte[] target, int offset)
     {
         target[offset++] = 131;

@@ -20,7 +20,7 @@ internal static class PartialTrustCheck
 			{
 				return false;
 			}
-			System.Reflection.Assembly ownAssembly = typeof(ChannelHandle).Assembly;
+			System.Reflection.Assembly ownAssembly = typeof(PartialTrustCheck).Assembly;
 			System.Reflection.Assembly securityAssembly = typeof(System.Security.SecurityCriticalAttribute).Assembly;
 			bool found = false;
 			object[] customAttributes = ownAssembly.GetCustomAttributes(false);

@@ -125,7 +125,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	GroupBox grpDccMode;
 	Button btnDccProbe;
 	Button btnDccDebugMode;
-	ChannelTabs tbcByteProgramming;
+	PanelTabControl tbcByteProgramming;
 	TabPage tabSx1;
 	TabPage tabSx2;
 	GroupBox grpSx2Range;
@@ -1388,7 +1388,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		grpDccMode = new GroupBox();
 		btnDccProbe = new Button();
 		btnDccDebugMode = new Button();
-		tbcByteProgramming = new ChannelTabs();
+		tbcByteProgramming = new PanelTabControl();
 		tabSx1 = new TabPage();
 		tabSx2 = new TabPage();
 		grpSx2Mode = new GroupBox();

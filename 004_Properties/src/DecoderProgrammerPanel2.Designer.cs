@@ -12,12 +12,12 @@ sealed partial class DecoderProgrammerPanel2
     private CheckBox chkOutput14; private CheckBox chkOutput15; private CheckBox chkOutput16; private CheckBox chkLight; private CheckBox chkOutput17;
     private CheckBox chkOutput18; private CheckBox chkOutput19; private CheckBox chkOutput20; private CheckBox chkOutput21; private CheckBox chkOutput22;
     private CheckBox chkOutput23; private CheckBox chkOutput24; private CheckBox chkOutput25; private CheckBox chkOutput26; private CheckBox chkOutput27;
-    private CheckBox chkOutput28; private GroupBox grpLevel; private NumericUpDown numLevel; private LevelSlider sldLevel; private Timer tmrUpdate;
+    private CheckBox chkOutput28; private GroupBox grpLevel; private NumericUpDown numLevel; private TransparentTrackBar sldLevel; private Timer tmrUpdate;
     private GroupBox grpAccessory; private Button btnSendExtended; private NumericUpDown numAspect; private Label lblAspect; private Label lblAccessoryAddress;
     private NumericUpDown numAccessoryAddress; private GroupBox grpAddress; private GroupBox grpFormat; private NumericUpDown numAddress;
     private ComboBox cboFormat; private Button btnWriteAddress; private Button btnReadAddress; private GroupBox grpFallRate;
     private NumericUpDown numFallRate; private GroupBox grpRiseRate; private NumericUpDown numRiseRate; private GroupBox grpCurrentLevel;
-    private NumericUpDown numCurrentLevel; private LevelSlider sldCurrentLevel; private System.Timers.Timer tmrTransition; private GroupBox grpCommands; private Button btnProbe;
+    private NumericUpDown numCurrentLevel; private TransparentTrackBar sldCurrentLevel; private System.Timers.Timer tmrTransition; private GroupBox grpCommands; private Button btnProbe;
     private Button btnDebug; private GroupBox grpFeedback; private CheckBox chkContinuousFeedback; private TextBox txtFirstValue; private TextBox txtSecondValue;
     private CheckBox chkExtendedBit; private TextBox txtFourthValue; private TextBox txtThirdValue; private Label lblThirdValue; private Label lblFirstValue;
     private Label lblSecondValue; private Label lblFourthValue;
@@ -67,7 +67,7 @@ sealed partial class DecoderProgrammerPanel2
         this.chkOutput28 = new System.Windows.Forms.CheckBox();
         this.grpLevel = new System.Windows.Forms.GroupBox();
         this.numLevel = new System.Windows.Forms.NumericUpDown();
-        this.sldLevel = new LevelSlider();
+        this.sldLevel = new TransparentTrackBar();
         this.tmrUpdate = new System.Windows.Forms.Timer(this.components);
         this.grpAccessory = new System.Windows.Forms.GroupBox();
         this.btnWriteAddress = new System.Windows.Forms.Button();
@@ -87,7 +87,7 @@ sealed partial class DecoderProgrammerPanel2
         this.numRiseRate = new System.Windows.Forms.NumericUpDown();
         this.grpCurrentLevel = new System.Windows.Forms.GroupBox();
         this.numCurrentLevel = new System.Windows.Forms.NumericUpDown();
-        this.sldCurrentLevel = new LevelSlider();
+        this.sldCurrentLevel = new TransparentTrackBar();
         this.tmrTransition = new System.Timers.Timer();
         this.grpCommands = new System.Windows.Forms.GroupBox();
         this.btnProbe = new System.Windows.Forms.Button();

@@ -240,7 +240,7 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
         if (packet == null) throw new ArgumentNullException(StringResolver.ResolveString(-520124327));
 
         // The reply is read as a 16-bit value, with the first byte high and the second low.
-        int reply = (((int) packet.bny()) << 8) | ((int) packet.bnz());
+        int reply = (((int) packet.GetValue()) << 8) | ((int) packet.GetSecondValue());
 
         // This is a 7-bit address with all upper bits clear, for example 0x0003 gives address 3.
         // Zero is rejected as no address.
@@ -280,10 +280,10 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
         // Any reply, valid or not, ends the wait so the next request may go out.
         replyWait = 0;
 
-        if (packet.cgd() == 4)
+        if (packet.GetStatus() == 4)
         {
             // The reading is reported as 100 minus the raw byte, so 30 displays as 70.
-            txtFirstValue.Text = string.Format(StringResolver.ResolveString(-520124332), 100 - packet.bny());
+            txtFirstValue.Text = string.Format(StringResolver.ResolveString(-520124332), 100 - packet.GetValue());
             firstValuePriority += 2;
             failedReplies = 0;
         }
@@ -302,10 +302,10 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
     {
         replyWait = 0;
 
-        if (packet.cgd() == 5)
+        if (packet.GetStatus() == 5)
         {
             // The value is built from two bytes, high first. For example, 0x01 and 0x2C give 300.
-            txtSecondValue.Text = ((packet.bny() << 8) | packet.bnz()).ToString();
+            txtSecondValue.Text = ((packet.GetValue() << 8) | packet.GetSecondValue()).ToString();
             secondValuePriority += 2;
             failedReplies = 0;
         }
@@ -324,10 +324,10 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
     {
         replyWait = 0;
 
-        if (packet.cgd() == 4)
+        if (packet.GetStatus() == 4)
         {
             // The raw byte is offset by 50, so 75 displays as 25 and 40 as -10.
-            txtThirdValue.Text = string.Format(StringResolver.ResolveString(-520124337), packet.bny() - 50);
+            txtThirdValue.Text = string.Format(StringResolver.ResolveString(-520124337), packet.GetValue() - 50);
             thirdValuePriority += 2;
             failedReplies = 0;
         }
@@ -346,10 +346,10 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
     {
         replyWait = 0;
 
-        if (packet.cgd() == 4)
+        if (packet.GetStatus() == 4)
         {
             // The display is 5 plus one tenth of the raw byte, so 37 displays as 8.7.
-            txtFourthValue.Text = string.Format(StringResolver.ResolveString(-520124301), 5.0f + (packet.bny() / 10.0f));
+            txtFourthValue.Text = string.Format(StringResolver.ResolveString(-520124301), 5.0f + (packet.GetValue() / 10.0f));
             fourthValuePriority += 2;
             failedReplies = 0;
         }
@@ -368,9 +368,9 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
 
         // The accessory address is read from the packet's command, and the aspect from its first
         // data byte.
-        int accessoryAddress = ((AddressCommand)packet.bnx()).baa();
+        int accessoryAddress = ((AddressCommand)packet.GetPayload()).GetNumber();
 
-        numAccessoryAddress.Value = accessoryAddress; numAspect.Value = packet.bny();
+        numAccessoryAddress.Value = accessoryAddress; numAspect.Value = packet.GetValue();
     }
 
     /// <summary>
@@ -762,9 +762,9 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
     /// </summary>
     private void OnUpdateTick(object sender, System.EventArgs e) { SendSettings(); RequestFeedback(); }
 
-    private void OnProbeClick(object sender, System.EventArgs e) { if (owner.nativeHook != null) owner.nativeHook.bwb(new ProbePacket(true)); }
+    private void OnProbeClick(object sender, System.EventArgs e) { if (owner.nativeHook != null) owner.nativeHook.Send(new ProbePacket(true)); }
 
-    private void OnDebugClick(object sender, System.EventArgs e) { if (owner.nativeHook != null) owner.nativeHook.bwb(new DebugModeMessage(true)); }
+    private void OnDebugClick(object sender, System.EventArgs e) { if (owner.nativeHook != null) owner.nativeHook.Send(new DebugModeMessage(true)); }
 
     private void SendSettings()
     {
@@ -807,7 +807,7 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
         // the 55 ms update tick does not flood it.
         if (owner.nativeHook != null && (formatCode != lastFormatCode || address != lastAddress || level != lastLevel || outputBits1To4 != lastBits1To4 || outputBits5To12 != lastBits5To12 || outputBits13To20 != lastBits13To20 || outputBits21To28 != lastBits21To28))
         {
-            owner.nativeHook.bwb(new SettingsCommand(formatCode, address, level, outputBits1To4, outputBits5To12, outputBits13To20, outputBits21To28, true));
+            owner.nativeHook.Send(new SettingsCommand(formatCode, address, level, outputBits1To4, outputBits5To12, outputBits13To20, outputBits21To28, true));
             // The cache is updated only after a successful send path. When no hook is present,
             // nothing is cached and the next tick tries again.
             lastFormatCode = formatCode; lastAddress = address; lastLevel = level; lastBits1To4 = outputBits1To4; lastBits5To12 = outputBits5To12; lastBits13To20 = outputBits13To20; lastBits21To28 = outputBits21To28;

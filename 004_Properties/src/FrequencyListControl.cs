@@ -43,7 +43,7 @@ internal sealed partial class FrequencyListControl : UserControl
 	private System.Windows.Forms.CheckBox chkBxVolumeVenti2;
 	private System.Windows.Forms.CheckBox chkBxVolumePrima3;
 	private System.Windows.Forms.CheckBox chkBxVolumePrima4;
-	private ChannelTabs tbctrl_SUSICV;
+	private PanelTabControl tbctrl_SUSICV;
 	private System.Windows.Forms.TabPage tbpg_Properties;
 	private System.Windows.Forms.CheckBox chckBxSelectALl;
 	private System.Windows.Forms.GroupBox grpBx_Reading;
@@ -274,21 +274,21 @@ internal sealed partial class FrequencyListControl : UserControl
 			throw new System.ArgumentNullException(StringResolver.ResolveString(-520112585));
 		}
 		// The packet content is expected to be an Address here. Its boe() gives the row key.
-		int c = ((Address)a.bnx()).boe();
+		int c = ((Address)a.GetPayload()).GetNumber();
 		this.nudFrequencyValue.Value = (decimal)c;
-		this.nudVolumeValue.Value = (decimal)a.bny();
+		this.nudVolumeValue.Value = (decimal)a.GetValue();
 		ListViewItem b;
 		if (this.items.TryGetValue(c, out b))
 		{
-			b.SubItems[1].Text = a.bny().ToString();
-			b.Tag = new KeyValuePair<int, byte>(c, a.bny());
+			b.SubItems[1].Text = a.GetValue().ToString();
+			b.Tag = new KeyValuePair<int, byte>(c, a.GetValue());
 		}
 		else
 		{
 			string[] d = new string[2]; d[0] = c.ToString(StringResolver.ResolveString(-520120424));
-			d[1] = a.bny().ToString();
+			d[1] = a.GetValue().ToString();
 			b = new ListViewItem(d);
-			b.Tag = new KeyValuePair<int, byte>(c, a.bny());
+			b.Tag = new KeyValuePair<int, byte>(c, a.GetValue());
 			this.items.Add(c, this.listView.Items.Add(b));
 		}
 		// Scrolls the list so the updated row is visible.
@@ -318,14 +318,14 @@ internal sealed partial class FrequencyListControl : UserControl
 	{
 		if (this.deviceControlForm.nativeHook != null)
 		{
-			this.deviceControlForm.nativeHook.bwb(new RunMessage(true));
+			this.deviceControlForm.nativeHook.Send(new RunMessage(true));
 		}
 	}
 	private void BtnReadStateClick(object a, EventArgs b)
 	{
 		if (this.deviceControlForm.nativeHook != null)
 		{
-			this.deviceControlForm.nativeHook.bwb(new WriteHeaderCommand(true));
+			this.deviceControlForm.nativeHook.Send(new WriteHeaderCommand(true));
 		}
 	}
 	private void ChkBxCheckedChanged(object a, EventArgs b)
@@ -369,8 +369,8 @@ internal sealed partial class FrequencyListControl : UserControl
 			throw new System.ArgumentNullException(StringResolver.ResolveString(-520112606));
 		}
 		// For this packet, GetSize holds the row number and GetFlags holds the value.
-		int c = ((ConfigMessage)a.bnx()).GetSize();
-		byte b = ((ConfigMessage)a.bnx()).GetFlags();
+		int c = ((ConfigMessage)a.GetPayload()).GetSize();
+		byte b = ((ConfigMessage)a.GetPayload()).GetFlags();
 		ListViewItem d;
 		if (this.items.TryGetValue(c, out d))
 		{
@@ -469,7 +469,7 @@ internal sealed partial class FrequencyListControl : UserControl
 		this.lblFrequencyValue = new System.Windows.Forms.Label();
 		this.dlgSaveFile = new System.Windows.Forms.SaveFileDialog();
 		this.dlgLoadFile = new System.Windows.Forms.OpenFileDialog();
-		this.tbctrl_SUSICV = new ChannelTabs();
+		this.tbctrl_SUSICV = new PanelTabControl();
 		this.tbpg_Properties = new System.Windows.Forms.TabPage();
 		this.grpBx_Reading = new System.Windows.Forms.GroupBox();
 		this.btnReadRegisters = new System.Windows.Forms.Button();

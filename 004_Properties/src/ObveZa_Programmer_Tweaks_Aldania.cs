@@ -1,3 +1,6 @@
+// MessageVerifier stays out of the build: its cipher family (KeyContainer, KeyHeader, CipherKey,
+// PayloadEncryptor, Envelope) stands in no part and nothing calls it.
+#if OBFUSCATOR_CIPHERS
 internal static class MessageVerifier
 {
 	private static KeyContainer keyContainer;
@@ -80,8 +83,12 @@ internal static class MessageVerifier
 		return envelope.Seal(key);
 	}
 }
+#endif
 internal sealed class ProbePacket : AsyncResultBase
 {
+	public ProbePacket(bool noReply):base(noReply)
+	{
+	}
 	public override int WriteHeader(byte[] buffer,int offset)
 	{
 		buffer[offset++]=131;
@@ -198,23 +205,23 @@ internal sealed class Transport
 	}
 	private void OnPayloadReceived(object sender,PayloadEventArgs e)
 	{
-		if(IsChecksumValid(e.Payload())&&(!lastSequence.HasValue||e.Payload()[1]!=lastSequence.Value)||lastHeader.HasValue&&e.Payload()[0]!=lastHeader.Value)
+		if(IsChecksumValid(e.GetPayload())&&(!lastSequence.HasValue||e.GetPayload()[1]!=lastSequence.Value)||lastHeader.HasValue&&e.GetPayload()[0]!=lastHeader.Value)
 		{
-			lastSequence=e.Payload()[1];
-			lastHeader=e.Payload()[0];
+			lastSequence=e.GetPayload()[1];
+			lastHeader=e.GetPayload()[0];
 			if(pending!=null)
 			{
-				if(e.Payload()[1]==pending.NextByte())
+				if(e.GetPayload()[1]==pending.NextByte())
 				{
-					if(e.Payload()[0]==67&&e.Payload()[2]==16)
+					if(e.GetPayload()[0]==67&&e.GetPayload()[2]==16)
 					{
 						pending.Complete();
 						return;
 					}
 					if(!pending.CompletedSynchronously())
 					{
-						byte[] response=new byte[(e.Payload()[0]&63)+1];
-						System.Array.Copy(e.Payload(),0,response,0,response.Length);
+						byte[] response=new byte[(e.GetPayload()[0]&63)+1];
+						System.Array.Copy(e.GetPayload(),0,response,0,response.Length);
 						pending.SetResult(response);
 					}
 					pending=null;
@@ -265,6 +272,18 @@ internal sealed class Transport
 			queueEvent.Set();
 		}
 		request.WaitHandle().WaitOne(GetTimeout()*request.HeaderLength());
+	}
+	public void Send(AsyncResultBase request)
+	{
+		if(request==null)
+		{
+			throw new System.ArgumentNullException(StringResolver.ResolveString(-520116849));
+		}
+		lock(queueLock)
+		{
+			queue.Enqueue(request);
+			queueEvent.Set();
+		}
 	}
 	private void Run()
 	{

@@ -74,10 +74,10 @@ sealed class OutputPanel : UserControl
     private NumericUpDown numericUpDown3;
     private GroupBox groupBox6;
     private NumericUpDown numericUpDown7;
-    private LevelSlider trackBar2;
+    private TransparentTrackBar trackBar2;
     private GroupBox groupBox7;
     private NumericUpDown numericUpDown4;
-    private LevelSlider trackBar1;
+    private TransparentTrackBar trackBar1;
     private System.Timers.Timer timer3;
     private System.Windows.Forms.Timer timer1;
     private GroupBox groupBox8;
@@ -247,9 +247,9 @@ private void moteur_b(object cp, EventArgs e)
             throw new ArgumentNullException(StringResolver.ResolveString(-520112786));
         // numericUpDown5 is limited to 897..1024, so an address outside that range makes setting
         // Value throw.
-        int val = ((Address)(object)frame.GetAddress()).ToInt();
+        int val = ((Address)(object)frame.GetPayload()).GetNumber();
         numericUpDown5.Value = val;
-        numericUpDown6.Value = frame.GetCode();
+        numericUpDown6.Value = frame.GetValue();
    }
 
     private void maC(object cp, EventArgs e)
@@ -283,7 +283,7 @@ private void moteur_b(object cp, EventArgs e)
     // When nativeHook is null, the button does nothing.
     if(conteneur.nativeHook != null)
      {
-  conteneur.nativeHook.calcule(new RunMessage(true));
+  conteneur.nativeHook.Send(new RunMessage(true));
       }
     }
 
@@ -291,7 +291,7 @@ private void moteur_b(object cp, EventArgs e)
     {
     if(conteneur.nativeHook != null)
      {
-  conteneur.nativeHook.calcule(new WriteHeaderCommand(true));
+  conteneur.nativeHook.Send(new WriteHeaderCommand(true));
       }
   }
 
@@ -336,7 +336,7 @@ private void moteur_b(object cp, EventArgs e)
             // nativeHook is null and everything is sent once it appears.
             if (r != reg28_MZ || r0l != reg0_REMA || r6l != reg6_MTX5 || reg2_MTX1 != reg18_LINEF || reg3_MTX2 != reg19_MAB || reg4_MTX3 != reg20_MAC || reg1_REMB != reg17_MAJU)
             {
-                conteneur.nativeHook.calcule(new ByteMessage(r, r0l, r6l, reg2_MTX1, reg3_MTX2, reg1_REMB, reg4_MTX3, true));
+                conteneur.nativeHook.Send(new ByteMessage(r, r0l, r6l, reg2_MTX1, reg3_MTX2, reg1_REMB, reg4_MTX3, true));
                 reg28_MZ = r;
                 reg0_REMA = r0l;
                 reg6_MTX5 = r6l;
@@ -409,10 +409,10 @@ private void moteur_b(object cp, EventArgs e)
         numericUpDown3 = new NumericUpDown();
         groupBox6 = new GroupBox();
         numericUpDown7 = new NumericUpDown();
-        trackBar2 = new LevelSlider();
+        trackBar2 = new TransparentTrackBar();
         groupBox7 = new GroupBox();
         numericUpDown4 = new NumericUpDown();
-        trackBar1 = new LevelSlider();
+        trackBar1 = new TransparentTrackBar();
         timer3 = new System.Timers.Timer();
         timer1 = new System.Windows.Forms.Timer(components);
         groupBox8 = new GroupBox();

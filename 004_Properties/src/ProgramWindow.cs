@@ -58,6 +58,16 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         public readonly byte Part2;
         public readonly byte Part3;
         public readonly byte Part4;
+        // firmware version: major, minor, build
+        public readonly byte nx;
+        public readonly byte ny;
+        public readonly byte nw;
+        public Version2 (byte Major, byte Minor, byte Build)
+        {
+            nx = Major;
+            ny = Minor;
+            nw = Build;
+        }
         public Version2 (byte VendorB0, byte VendorB1, byte DeviceB0, byte DeviceB1)
         {
             Part1 = VendorB0;
@@ -118,7 +128,38 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         Task_WriteDccFrame_Async = 27,
         Task_WriteDccList_Async = 28,
         Task_ReadDccList_Async = 29,
-        Task_EraseDccList_Async = 30
+        Task_EraseDccList_Async = 30,
+
+        // the jobs of the panels; where one matches a kind above it shares its value and status
+        ReadSx2Parameter = Task_ReadSx2paFrame_Async,
+        ReadSx2Parameters = Task_ReadSx2paList_Async,
+        WriteSx2Parameter = Task_WriteSx2paFrame_Async,
+        WriteSx2Parameters = Task_WriteSx2paList_Async,
+        ReadDccCv = Task_ReadDccFrame_Async,
+        ReadDccCvs = Task_ReadDccList_Async,
+        WriteDccCv = Task_WriteDccFrame_Async,
+        WriteDccCvs = Task_WriteDccList_Async,
+        ReadAllSusiCvs = Task_ReadFrequencyList_Async,
+        ReadSusiCv = 31,
+        WriteSusiCv = 32,
+        WriteSusiCvs = 33,
+        ReadDccAddress = 34,
+        WriteDccAddress = 35,
+        ReadSx1Basic = 36,
+        WriteSx1Basic = 37,
+        ReadSx1Extended = 38,
+        WriteSx1Extended = 39,
+        ReadSx2Address = 40,
+        WriteSx2Address = 41,
+        ReadAddress = 42,
+        WriteAddress = 43,
+        SendExtended = 44,
+        ReadStatus = 45,
+        QueryValue = 46,
+        QuerySecond = 47,
+        QueryThird = 48,
+        amort = 49,
+        amo = 50
     }
 
     public enum StatusKind
@@ -178,7 +219,103 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         parameters[1] = sender;
         parameters[2] = e;
 
-        Runtime2.jh().cba(Runtime2.jj(), "PEM'^[$HuA", parameters);
+        WorkItem task = (WorkItem)e.Argument;
+        BackgroundWorker worker = (BackgroundWorker)sender;
+        e.Result = task;
+        switch (task.Kind)
+        {
+            case TaskKind.Task_AutoCheckForUpdate_Async:
+                task.Document = CheckForUpdate();
+                return;
+            case TaskKind.Task_EnterQueuedProgrammerIfExists:
+                task.Document = InformationUC_GetIcoFileFromUserDatabase(nativeHook);
+                return;
+        }
+
+        // a device job: one Packet or a list of them, sent in turn
+        List<Packet> packets = task.Document as List<Packet>;
+        if (packets == null)
+            packets = new List<Packet> { (Packet)task.Document };
+        for (int i = 0; i < packets.Count; i++)
+        {
+            if (worker.CancellationPending)
+            {
+                e.Cancel = true;
+                return;
+            }
+            AsyncResultBase request = packets[i].GetPayload();
+            nativeHook.SendAndWait(request);
+            // a busy reply lets the request wait once more
+            for (int waits = 1; waits < request.HeaderLength() && request.GetResult() == null; waits++)
+                request.WaitHandle().WaitOne(nativeHook.GetTimeout());
+            if (request.GetResult() == null)
+                request.Cancel();
+            packets[i].ReadResult();
+            worker.ReportProgress((i + 1) * 100 / packets.Count, new KeyValuePair<WorkItem, Packet>(task, packets[i]));
+        }
+    }
+
+    /// <summary>
+    /// Hands one answered packet to the panel that asked for it.
+    /// </summary>
+    private void ShowPacket(TaskKind kind, Packet packet)
+    {
+        bool value = packet.GetStatus() >= 4;
+        bool answered = packet.GetStatus() >= 3;
+        switch (kind)
+        {
+            case TaskKind.ReadDccCv:
+            case TaskKind.ReadDccCvs:
+                if (value) m_pDevicesUC.ShowDccFrame(packet);
+                break;
+            case TaskKind.WriteDccCv:
+            case TaskKind.WriteDccCvs:
+                if (answered) m_pDevicesUC.ShowSx2paFrame(packet);
+                break;
+            case TaskKind.ReadSx2Parameter:
+            case TaskKind.ReadSx2Parameters:
+                if (value) m_pDevicesUC.ShowSx2paEntry(packet);
+                break;
+            case TaskKind.WriteSx2Parameter:
+            case TaskKind.WriteSx2Parameters:
+                if (answered) m_pDevicesUC.ShowSx2paValueFrame(packet);
+                break;
+            case TaskKind.ReadSx1Basic:
+                if (packet.GetStatus() == 5) m_pDevicesUC.ShowDccStatusFrame(packet);
+                break;
+            case TaskKind.ReadSx1Extended:
+                if (packet.GetStatus() == 5) m_pDevicesUC.ShowDccDirectionFrame(packet);
+                break;
+            case TaskKind.ReadSusiCv:
+            case TaskKind.ReadAllSusiCvs:
+                if (value) m_pInformationUC.UpdateEntry(packet);
+                break;
+            case TaskKind.WriteSusiCv:
+            case TaskKind.WriteSusiCvs:
+                if (answered) m_pInformationUC.ApplyStatus(packet);
+                break;
+            case TaskKind.amort:
+                if (value) m_pUpdateUC.LoadFrame(packet);
+                break;
+            case TaskKind.ReadAddress:
+                m_pHomeUC.HandleAddressReply(packet);
+                break;
+            case TaskKind.WriteAddress:
+                if (value) m_pHomeUC.HandleLevelReply(packet);
+                break;
+            case TaskKind.ReadStatus:
+                m_pHomeUC.HandleSecondValue(packet);
+                break;
+            case TaskKind.QueryValue:
+                m_pHomeUC.HandleFirstValue(packet);
+                break;
+            case TaskKind.QuerySecond:
+                m_pHomeUC.HandleThirdValue(packet);
+                break;
+            case TaskKind.QueryThird:
+                m_pHomeUC.HandleFourthValue(packet);
+                break;
+        }
     }
     #endregion
 
@@ -190,7 +327,12 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         parameters[1] = sender;
         parameters[2] = e;
 
-        Runtime2.jh().cba(Runtime2.jj(), "PEM'lkE_Bt", parameters);
+        this.menuProgressBar.Value = e.ProgressPercentage;
+        if (e.UserState is KeyValuePair<WorkItem, Packet>)
+        {
+            KeyValuePair<WorkItem, Packet> answer = (KeyValuePair<WorkItem, Packet>)e.UserState;
+            ShowPacket(answer.Key.Kind, answer.Value);
+        }
     }
     #endregion
 
@@ -202,7 +344,37 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         parameters[1] = sender;
         parameters[2] = e;
 
-        Runtime2.jh().cba(Runtime2.jj(), "PEM'Fg6S\"g", parameters);
+        this.menuProgressBar.Style = m_pDefaultProgressBarStyle;
+        this.menuProgressBar.Value = 0;
+        if (e.Error != null)
+        {
+            UpdateUpdateStatus(StatusKind.StatusIconWarning, "{0}", e.Error.Message);
+        }
+        else if (e.Cancelled)
+            UpdateUpdateStatus(StatusKind.StatusIconWarning, string.Empty);
+        else
+        {
+            WorkItem task = (WorkItem)e.Result;
+            switch (task.Kind)
+            {
+                case TaskKind.Task_AutoCheckForUpdate_Async:
+                    m_pXMLDocument = (System.Xml.XmlDocument)task.Document;
+                    break;
+                case TaskKind.Task_EnterQueuedProgrammerIfExists:
+                    deviceInfo = (Version2)task.Document;
+                    break;
+                case TaskKind.ReadDccAddress:
+                    m_pDevicesUC.ApplyDccReadResult();
+                    break;
+                case TaskKind.ReadSx2Address:
+                    m_pDevicesUC.ApplySx2paReadResult();
+                    break;
+            }
+            UpdateUpdateStatus(StatusKind.StatusIconOK, string.Empty);
+        }
+
+        // the next queued job
+        this.Result();
     }
     #endregion
 
@@ -442,7 +614,13 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         object[] parameters = new object[1];
         parameters[0] = pTransport;
 
-        return (Version2)Runtime2.jh().pu(Runtime2.jj(), "PEM&'\\<`DE", parameters);
+        // the firmware version: reply [header, seq, 0, major, minor, build, xor]
+        VersionRequest request = new VersionRequest();
+        pTransport.SendAndWait(request);
+        byte[] reply = request.GetResult();
+        if (reply == null || (reply[0] & 63) < 6)
+            return null;
+        return new Version2(reply[3], reply[4], reply[5]);
     }
     #endregion
 
@@ -499,7 +677,13 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         parameters[1] = sender;
         parameters[2] = e;
 
-        Runtime2.jh().cba(Runtime2.jj(), "PEM%q]U\"hI", parameters);
+        // the device info first: the home panel needs it
+        this.RunQueue_List.Add(new WorkItem(TaskKind.Task_EnterQueuedProgrammerIfExists));
+        this.Result();
+
+        // with consent given, the update check runs at each start
+        if (Settings.Default.DSGVOConsent)
+            m_UC_Main_Load(sender, e);
     }
     #endregion
 
@@ -588,7 +772,26 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         object[] parameters = new object[1];
         parameters[0] = pRequest;
 
-        Runtime2.jh().cba(Runtime2.jj(), "PEM&pY*P?;", parameters);
+        // the two check IDs tell the server about repeated checks and downloads
+        pRequest.UserAgent = Application.ProductName + "/" + Application.ProductVersion;
+        pRequest.Headers.Add("UpdateCheckID", Settings.Default.UpdateCheckID.ToString());
+        pRequest.Headers.Add("DownloadCheckID", Settings.Default.DownloadCheckID.ToString());
+    }
+
+    /// <summary>
+    /// Asks the update server (Settings.UpdateCheckUrl) for its update document.
+    /// </summary>
+    private static System.Xml.XmlDocument CheckForUpdate()
+    {
+        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Settings.Default.UpdateCheckUrl);
+        AtwLink(request);
+        using (WebResponse response = request.GetResponse())
+        using (System.IO.Stream stream = response.GetResponseStream())
+        {
+            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+            document.Load(stream);
+            return document;
+        }
     }
     #endregion
 

@@ -254,5 +254,17 @@ namespace ObveZa.Programmer.Properties
 				this["UserSelectedCulture"] = value;
 			}
 		}
+
+		// where the update check asks; the stand-in server (stubs/update_server.py) answers here
+		[ApplicationScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("http://127.0.0.1:26380/update")]
+		public string UpdateCheckUrl
+		{
+			get
+			{
+				return (string)this["UpdateCheckUrl"];
+			}
+		}
 	}
 }

@@ -1,0 +1,217 @@
+/* RuntimeSupport: the obfuscator runtime's buffers, block cipher and key derivation that this
+   part's SecureBlockEncoder, BufferCache, BufferVerifier and FallbackDeriveBytes use but that stand
+   in no part: written from those callers. */
+using System;
+using System.Collections.Generic;
+using System.Numerics;
+using System.Security.Cryptography;
+
+/// <summary>
+/// Data holds Length bytes starting at Offset (004 has the same record as CacheEntry).
+/// </summary>
+internal sealed class CachedBuffer
+{
+	public byte[] Data;
+	public int Offset;
+	public int Length;
+	public DateTime Timestamp;
+}
+
+sealed partial class BufferCache
+{
+	private sealed partial class BufferEntry
+	{
+		/// <summary>
+		/// Takes a copy of count bytes from offset and whether they are the whole resource.
+		/// </summary>
+		public void mr(byte[] data, int offset, int count, bool complete)
+		{
+			byte[] copy = new byte[count];
+			Buffer.BlockCopy(data, offset, copy, 0, count);
+			bytes = copy;
+			this.complete = complete;
+		}
+	}
+}
+
+internal interface IBlockTransform
+{
+	int BlockSize { get; }
+	int OutputBlockSize { get; }
+	int TransformBlock(byte[] input, int inputOffset, int inputCount, byte[] output, int outputOffset, RandomNumberGenerator random);
+}
+
+/// <summary>
+/// Raw modular exponentiation of one block (the RSA primitive): a block of BlockSize bytes in,
+/// OutputBlockSize bytes out, both big-endian.
+/// </summary>
+internal sealed class LazyBlockCipher : IBlockTransform, IDisposable
+{
+	private readonly bool encrypting;
+	private BigInteger modulus;
+	private BigInteger exponent;
+	private readonly int size;
+
+	public LazyBlockCipher(bool encrypting, byte[] modulus, byte[] exponent)
+	{
+		this.encrypting = encrypting;
+		this.modulus = FromBigEndian(modulus, 0, modulus.Length);
+		this.exponent = FromBigEndian(exponent, 0, exponent.Length);
+		size = modulus.Length;
+	}
+
+	public bool IsEncrypting() { return encrypting; }
+
+	public int BlockSize { get { return size; } }
+
+	public int OutputBlockSize { get { return size; } }
+
+	public int TransformBlock(byte[] input, int inputOffset, int inputCount, byte[] output, int outputOffset, RandomNumberGenerator random)
+	{
+		byte[] result = BigInteger.ModPow(FromBigEndian(input, inputOffset, inputCount), exponent, modulus).ToByteArray();
+		Array.Reverse(result);
+		int skip = 0;
+		while (result.Length - skip > size && result[skip] == 0) skip++;
+		Array.Clear(output, outputOffset, size);
+		Buffer.BlockCopy(result, skip, output, outputOffset + size - (result.Length - skip), result.Length - skip);
+		return size;
+	}
+
+	private static BigInteger FromBigEndian(byte[] data, int offset, int count)
+	{
+		byte[] little = new byte[count + 1];
+		for (int i = 0; i < count; i++) little[i] = data[offset + count - 1 - i];
+		return new BigInteger(little);
+	}
+
+	public void Dispose()
+	{
+		modulus = BigInteger.Zero;
+		exponent = BigInteger.Zero;
+	}
+}
+
+/// <summary>
+/// PBKDF2 with HMAC-SHA1 (RFC 2898), for the inputs Rfc2898DeriveBytes refuses.
+/// </summary>
+internal sealed class Pbkdf2DeriveBytes : DeriveBytes
+{
+	private readonly HMACSHA1 hmac;
+	private readonly byte[] salt;
+	private readonly int iterations;
+	private readonly List<byte> pending = new List<byte>();
+	private int block;
+
+	public Pbkdf2DeriveBytes(byte[] password, byte[] salt, int iterations)
+	{
+		hmac = new HMACSHA1(password);
+		this.salt = (byte[])salt.Clone();
+		this.iterations = iterations;
+	}
+
+	public override byte[] GetBytes(int cb)
+	{
+		while (pending.Count < cb)
+		{
+			block++;
+			byte[] input = new byte[salt.Length + 4];
+			Buffer.BlockCopy(salt, 0, input, 0, salt.Length);
+			input[salt.Length] = (byte)(block >> 24);
+			input[salt.Length + 1] = (byte)(block >> 16);
+			input[salt.Length + 2] = (byte)(block >> 8);
+			input[salt.Length + 3] = (byte)block;
+			byte[] u = hmac.ComputeHash(input);
+			byte[] t = (byte[])u.Clone();
+			for (int i = 1; i < iterations; i++)
+			{
+				u = hmac.ComputeHash(u);
+				for (int j = 0; j < t.Length; j++) t[j] ^= u[j];
+			}
+			pending.AddRange(t);
+		}
+		byte[] result = pending.GetRange(0, cb).ToArray();
+		pending.RemoveRange(0, cb);
+		return result;
+	}
+
+	public override void Reset()
+	{
+		pending.Clear();
+		block = 0;
+	}
+}
+
+internal interface IByteBuffer
+{
+	void Write(int index, ref byte value);
+	void Read(int index, out byte value);
+	int GetCount();
+	void Clear();
+}
+
+/// <summary>
+/// A growable byte buffer.
+/// </summary>
+internal class ByteSequence : IByteBuffer
+{
+	private readonly List<byte> bytes = new List<byte>();
+
+	public void Write(int index, ref byte value)
+	{
+		while (bytes.Count <= index) bytes.Add(0);
+		bytes[index] = value;
+	}
+
+	public void Read(int index, out byte value) { value = bytes[index]; }
+
+	public int GetCount() { return bytes.Count; }
+
+	public void Clear() { bytes.Clear(); }
+}
+
+/// <summary>
+/// A byte buffer that is cleared when disposed.
+/// </summary>
+internal sealed class DisposableByteSequence : ByteSequence, IDisposable
+{
+	public void Dispose() { Clear(); }
+}
+
+internal static partial class PlatformDetector
+{
+	/// <summary>
+	/// True when the version can be asked: an NT platform.
+	/// </summary>
+	private static bool bkh()
+	{
+		return Environment.OSVersion.Platform == PlatformID.Win32NT;
+	}
+
+	/// <summary>
+	/// True for Windows XP (NT 5.1) and XP x64 / Server 2003 (NT 5.2).
+	/// </summary>
+	private static bool bkh(OperatingSystem system)
+	{
+		return system.Version.Major == 5 && system.Version.Minor >= 1;
+	}
+}
+
+internal sealed partial class ApplicationFault
+{
+	private ApplicationFault(string message) : base(message)
+	{
+	}
+}
+
+internal sealed partial class FieldValueAccessor
+{
+	private FieldValueAccessor()
+	{
+	}
+}
+
+abstract partial class AbstractStream
+{
+	public abstract int Read(byte[] buffer, int offset, int count);
+	public abstract void Write(byte[] buffer, int offset, int count);
+}

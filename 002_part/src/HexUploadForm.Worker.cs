@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.IO.Ports;
+using ObveZa.Update.Properties;
+
+// The worker half of HexUploadForm: the jobs FloaterLevel hands to BackGrAbortPrg.
+internal sealed partial class HexUploadForm
+{
+    #region --- Bootloader requests ---
+    // No part holds the bootloader's request bytes; these are the fewest the jobs need, defined
+    // here once (stubs/bootloader.py follows them). Every reply is read at a fixed length.
+    //   Info:  'I' type startAddr t2430  -> DeviceInfo (8 bytes, constructor order), VersionInfo (2)
+    //   Erase: 'E' startPage endPage     -> 'E'
+    //   Write: 'W' page data[page size]  -> 'W'
+    // A page is PageSize * 256 bytes; the top BootSize pages hold the bootloader.
+    internal const byte RequestInfo = (byte)'I';
+    internal const byte RequestErase = (byte)'E';
+    internal const byte RequestWrite = (byte)'W';
+    #endregion
+
+    private void WriteProcessTask(object sender, DoWorkEventArgs e)
+    {
+        BackgroundWorker worker = (BackgroundWorker)sender;
+        UploadJob job = (UploadJob)e.Argument;
+
+        switch (job.Kind)
+        {
+            case JobKind.ConfigLoad:
+            case JobKind.Device1Load:
+            case JobKind.Device10Load:
+            case JobKind.Device20Load:
+            case JobKind.Device40Load:
+            case JobKind.Device41Load:
+                {
+                    IntelHexImage hex = new IntelHexImage(job.FilePath);
+                    // GetEndAddress is one past the last byte; FirmwareImage holds it inclusive.
+                    int start = hex.GetStartAddress(), end = hex.GetEndAddress() - 1;
+                    byte[] data = new byte[end - start + 1];
+                    hex.CopyTo(start, data, 0, data.Length);
+                    e.Result = new FirmwareImage(job.FilePath, hex, start, end, data);
+                    break;
+                }
+            case JobKind.ConfigWrite:
+            case JobKind.Device1Write:
+            case JobKind.Device10Write:
+            case JobKind.Device20Write:
+            case JobKind.Device40Write:
+            case JobKind.Device41Write:
+            case JobKind.ConfigErase:
+            case JobKind.DirectErase:
+            case JobKind.DirectWrite:
+            case JobKind.Device1Erase:
+            case JobKind.Device20Erase:
+            case JobKind.Device40Erase:
+            case JobKind.Device41Erase:
+                using (SerialPort port = job.Port)
+                {
+                    port.ReadTimeout = port.WriteTimeout = 2000;
+                    port.Open();
+                    port.DiscardInBuffer();
+
+                    byte[] reply = new byte[10];
+                    port.Write(new byte[] { RequestInfo, (byte)_type, (byte)_startAddr, (byte)(_t2430 ? 1 : 0) }, 0, 4);
+                    _BytesFromStream(port, reply, 10);
+                    DeviceInfo info = new DeviceInfo(reply[0], reply[1], reply[2], reply[3], reply[4], reply[5], reply[6], reply[7]);
+                    VersionInfo version = new VersionInfo(reply[8], reply[9]);
+                    if (info.DeviceCode != (byte)_type)
+                        throw new InvalidDataException(string.Format(AppResources.GetString23(), info.DeviceCode, version.Major, version.Minor));
+                    Settings.Default.WasConnected = true;
+
+                    int pageLength = info.PageSize * 256;
+                    FirmwareImage image = job.Image;
+                    PageRange pages = image == null
+                        ? new PageRange(0, (byte)(255 - info.BootSize))
+                        : new PageRange((byte)(image.StartAddress / pageLength), (byte)(image.EndAddress / pageLength));
+                    if (image != null && image.EndAddress / pageLength > 255 - info.BootSize)
+                        throw new InvalidDataException(AppResources.GetString24());
+
+                    port.Write(new byte[] { RequestErase, pages.StartPage, pages.EndPage }, 0, 3);
+                    Acknowledge(port, RequestErase);
+                    worker.ReportProgress(image == null ? 100 : 0);
+
+                    if (image == null)
+                        break;
+                    for (int page = pages.StartPage; page <= pages.EndPage; page++)
+                    {
+                        if (worker.CancellationPending)
+                        {
+                            e.Cancel = true;
+                            break;
+                        }
+                        byte[] request = new byte[2 + pageLength];
+                        request[0] = RequestWrite;
+                        request[1] = (byte)page;
+                        image.Format.CopyTo(page * pageLength, request, 2, pageLength);
+                        port.Write(request, 0, request.Length);
+                        Acknowledge(port, RequestWrite);
+                        image.Position = Math.Min(image.EndAddress, (page + 1) * pageLength - 1);
+                        worker.ReportProgress(image.GetProgressPercent());
+                    }
+                }
+                break;
+        }
+    }
+
+    // Reads the one-byte reply of an erase or write request, which echoes the request.
+    private static void Acknowledge(SerialPort port, byte request)
+    {
+        byte[] ack = new byte[1];
+        _BytesFromStream(port, ack, 1);
+        if (ack[0] != request)
+            throw new InvalidDataException(string.Format(AppResources.GetString25(), (char)request));
+    }
+
+    private void WriteProcessProgress(object sender, ProgressChangedEventArgs e)
+    {
+        _w_Progress.Value = e.ProgressPercentage;
+    }
+
+    private void WriteProcessCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        if (e.Error != null)
+        {
+            WorkerShow(StatusKind.Error, AppResources.GetString08());
+            ProcessException(AppResources.GetString05(), e.Error);
+        }
+        else if (e.Cancelled)
+            WorkerShow(StatusKind.Info, AppResources.GetString07());
+        else
+        {
+            if (e.Result is FirmwareImage)
+            {
+                _image = (FirmwareImage)e.Result;
+                LastHexPersist(_name, _image.FilePath);
+            }
+            WorkerShow(StatusKind.Info, AppResources.GetString01());
+        }
+
+        // The next queued job starts here; with none left the controls come back.
+        CmdStartStatus();
+        _cmdCancel.Enabled = false;
+        FloaterLevel();
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ObveZa.Sound.Audio;
+using Xunit;
+
+public class SampleTests
+{
+	// A 16 bit mono WAV of 800 samples at 8000 Hz (0.1 s), a rising ramp.
+	private static string WriteWave()
+	{
+		string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".wav");
+		using (BinaryWriter w = new BinaryWriter(File.Create(path)))
+		{
+			w.Write(0x46464952); w.Write(36 + 1600); w.Write(0x45564157);
+			w.Write(0x20746D66); w.Write(16); w.Write((short)1); w.Write((short)1);
+			w.Write(8000); w.Write(16000); w.Write((short)2); w.Write((short)16);
+			w.Write(0x61746164); w.Write(1600);
+			for (int i = 0; i < 800; i++) w.Write((short)(i * 40 - 16000));
+		}
+		return path;
+	}
+
+	[Fact]
+	public void ImportedWaveIsListed()
+	{
+		string path = WriteWave();
+		using (MainForm form = new MainForm(new string[0]))
+		{
+			SampleListForm list = form.Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<SampleListForm>().Single();
+			list.GetLibrary().AddSample(path, Path.GetFileName(path), new RiffWaveContainer(path));
+			list.Handle(list.GetLibrary());
+			AudioTrack track = (AudioTrack)list.SampleList().Items.Cast<ListViewItem>().Single().Tag;
+			Assert.Equal(800, track.GetWaveContainer().SamplesCount);
+			Assert.Equal(TimeSpan.FromSeconds(0.1), track.GetWaveContainer().Duration);
+		}
+	}
+
+	[Fact]
+	public void FileThatIsNoWaveIsRefused()
+	{
+		string path = Path.GetTempFileName();
+		File.WriteAllText(path, "x");
+		Assert.Throws<ArgumentException>(() => new SampleLibrary(null).AddSample(path, "x", new RiffWaveContainer(path)));
+	}
+
+	// ExportDialog adds a resampled copy: 16 bit 8000 Hz to 8 bit 4000 Hz.
+	[Fact]
+	public void ExportDialogAddsResampledCopy()
+	{
+		SampleLibrary library = new SampleLibrary(null);
+		string path = WriteWave();
+		library.AddSample(path, "ramp.wav", new RiffWaveContainer(path));
+		using (ExportDialog dialog = new ExportDialog(library, library.GetEntries().Values.Single()))
+		{
+			dialog.Show();
+			((ComboBox)dialog.Controls.Find("fci", true)[0]).SelectedItem = "8 Bit";
+			((ComboBox)dialog.Controls.Find("fcm", true)[0]).Text = "4000";
+			((Button)dialog.Controls.Find("fcg", true)[0]).PerformClick();
+		}
+		RiffWaveContainer copy = library.GetEntries()["ramp.Copy"].GetWaveContainer();
+		Assert.Equal(new[] { 8, 1, 4000, 400 }, new[] { copy.Definition, copy.Channels, copy.SampleRate, copy.SamplesCount });
+		Assert.Equal(128 - 62, copy.GetSample(0));
+	}
+}
