@@ -33,7 +33,7 @@ static partial class AppStartup
 		// them to this thread.
 		switch (sle) 
 		{
-			case CultureChoice.English: ObveZa.Sound.Properties.Settings.Default.UserSelectedCulture = "en-EN"; selectedCulture = new System.Globalization.CultureInfo("en-EN"); break;
+			case CultureChoice.English: ObveZa.Sound.Properties.Settings.Default.UserSelectedCulture = "en-EN"; selectedCulture = new System.Globalization.CultureInfo("en"); break;
 			case CultureChoice.German: ObveZa.Sound.Properties.Settings.Default.UserSelectedCulture = "de-DE"; selectedCulture = new System.Globalization.CultureInfo("de-DE"); break;
 		}
 

@@ -133,19 +133,19 @@ internal sealed class SerialLink {
             lastSequence = new System.Nullable<byte>(e.GetPayload()[1]);
             lastHeader = new System.Nullable<byte>(e.GetPayload()[0]);
             if (pendingRequest != null) {
-                if (e.GetPayload()[1] == pendingRequest.GetSequence()) {
+                if (e.GetPayload()[1] == pendingRequest.NextByte()) {
                     // A reply with header 67 and byte 2 equal to 16 only extends the wait. The
                     // request stays pending and nobody is released.
                     if (e.GetPayload()[0] == 67 && e.GetPayload()[2] == 16) {
-                        pendingRequest.ExtendTimeout();
+                        pendingRequest.Complete();
                         return;
                     }
-                    if (!pendingRequest.IsCancelled()) {
+                    if (!pendingRequest.CompletedSynchronously()) {
                         // The copy has (header & 63) + 1 bytes, so the checksum byte is kept in
                         // the response.
                         byte[] response = new byte[(e.GetPayload()[0] & 63) + 1];
                         System.Array.Copy(e.GetPayload(), 0, response, 0, response.Length);
-                        pendingRequest.SetResponse(response);
+                        pendingRequest.SetResult(response);
                     }
                     // A cancelled request gets no response, but it is still cleared and its waiter
                     // released so the queue keeps moving.
@@ -186,9 +186,13 @@ internal sealed class SerialLink {
         if (request == null) {
             throw new System.ArgumentNullException(StringTable.Get(126103142));
         }
+        lock (queueLock) {
+            requests.Enqueue(request);
+            requestQueued.Set();
+        }
         // The wait is timeout × factor milliseconds. It returns the same way whether the request
         // completed or timed out.
-        request.GetCompletedHandle().WaitOne(GetTimeout() * request.GetTimeoutFactor());
+        request.WaitHandle().WaitOne(GetTimeout() * request.HeaderLength());
     }
     private void ProcessQueue() {
         HeaderBase request = null;
@@ -213,12 +217,12 @@ internal sealed class SerialLink {
                         Sequence = (byte)(lastSequence.Value + 1);
                     }
                     packet = new byte[Transport.GetPacketSize() - 1];
-                    request.WriteTo(packet, 0);
-                    // This overwrites whatever WriteTo put at index 1.
+                    request.WriteHeader(packet, 0);
+                    // This overwrites whatever WriteHeader put at index 1.
                     packet[1] = Sequence;
                     ComputeChecksum(packet);
-                    request.SetSequence((long)packet[1]);
-                    if (!request.IsNoReply()) {
+                    request.SetStart((long)packet[1]);
+                    if (!request.IsRetained()) {
                         // The pending request is set before Send so that a fast reply can already
                         // be matched in OnDataReceived.
                         pendingRequest = request;
@@ -229,8 +233,8 @@ internal sealed class SerialLink {
                     // ending this wait early.
                     responseReceived.Reset();
                     Transport.Send(packet);
-                    if (!request.IsNoReply()) {
-                        responseReceived.WaitOne(timeout * request.GetTimeoutFactor());
+                    if (!request.IsRetained()) {
+                        responseReceived.WaitOne(timeout * request.HeaderLength());
                     }
                 } else {
                     requestQueued.WaitOne();
@@ -403,11 +407,34 @@ internal sealed class EntryStore {
         }
         return null;
     }
+    /// <summary>
+    /// Writes the store to its stream: the entry count, then per entry in creation order its name,
+    /// whether it has a descriptor (then the descriptor's key and iv, each length first), its length
+    /// and its bytes (BinaryWriter's little-endian values and length-prefixed UTF-8 names).
+    /// </summary>
     public void SaveResources() {
-        object[] arguments = new object[1];
-        arguments[0] = this;
-        AssemblyMarker lease = SharedStreamHolder.AcquireLease();
-        lease.Execute(SharedStreamHolder.GetStream(), "6q'RAlp3s*", arguments);
+        System.IO.BinaryWriter writer = new System.IO.BinaryWriter(source);
+        writer.Write(entryNames.Count);
+        foreach (string name in entryNames) {
+            KeyMaterial descriptor = GetDescriptor(name);
+            writer.Write(name);
+            writer.Write(descriptor != null);
+            if (descriptor != null) {
+                writer.Write(descriptor.Key().Length);
+                writer.Write(descriptor.Key());
+                writer.Write(descriptor.Iv().Length);
+                writer.Write(descriptor.Iv());
+            }
+            writer.Write((int)entries[name].Length);
+            writer.Flush();
+            WriteEntry(name);
+        }
+        source.Flush();
+    }
+    private void WriteEntry(string name) {
+        System.IO.MemoryStream entry = entries[name];
+        entry.Position = 0;
+        WriteFromEntry(new byte[4096], entry, source, new byte[0], (int)entry.Length);
     }
     /// <summary>
     /// The entry is filled up to its Capacity, so it must be pre-sized. The last read also takes up
@@ -459,10 +486,14 @@ internal sealed class EntryStore {
             output.Write(buffer, 0, buffer.Length);
         }
     }
+    /// <summary>
+    /// Writes only the entries' bytes to the stream, back to back in creation order: what the
+    /// decoder takes.
+    /// </summary>
     public void ExportBundle() {
-        object[] arguments = new object[1];
-        arguments[0] = this;
-        AssemblyMarker lease = SharedStreamHolder.AcquireLease();
-        lease.Execute(SharedStreamHolder.GetStream(), "6q'T6og(o3", arguments);
+        foreach (string name in entryNames) {
+            WriteEntry(name);
+        }
+        source.Flush();
     }
 }

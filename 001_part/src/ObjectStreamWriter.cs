@@ -41,19 +41,40 @@ internal static class ObjectStreamWriter {
     /// <summary>
     /// Entry point that writes a whole project to the stream; it is the only public member here.
     /// </summary>
+    /// <remarks>The image (every value 4 bytes big-endian, a name its UTF-8 length then its bytes): the format
+    /// version (base, latest) and block size; the index table; section 1 the byte overrides (index,
+    /// value), section 2 the integer settings (name, value), section 3 the references (key, count,
+    /// sample indices), each as tag, count, items; then the samples of each track without parent.</remarks>
     public static void WriteProjectStream(SampleLibrary library, Stream stream) {
-        object[] args = new object[] { library, stream };
-        SharedStreamHolder.AcquireLease().Invoke(SharedStreamHolder.GetStream(), "6q'TC4[DD%", args);
+        Dictionary<string, int> indices = new Dictionary<string, int>();
+        WriteValue(stream, SampleLibrary.GetBaseVersion());
+        WriteValue(stream, SampleLibrary.GetLatestVersion());
+        WriteValue(stream, library.GetBlockSize());
+        WriteIndexTable(library, stream, indices);
+        WriteSectionA(library, stream, indices, 1);
+        WriteSectionB(library, stream, indices, 2);
+        WriteSectionC(library, stream, indices, 3);
+        foreach (AudioTrack track in library.GetEntries().Values) {
+            if (!track.HasParent()) WriteSamples(stream, track.GetWaveContainer());
+        }
     }
 
     private static void WriteSectionA(SampleLibrary library, Stream stream, Dictionary<string, int> indices, int value) {
-        object[] args = new object[] { library, stream, indices, value };
-        SharedStreamHolder.AcquireLease().Invoke(SharedStreamHolder.GetStream(), "6q'Qf?pR+H", args);
+        WriteValue(stream, value);
+        WriteValue(stream, library.GetByteOverrides().Count);
+        foreach (KeyValuePair<int, byte> item in library.GetByteOverrides()) {
+            WriteValue(stream, item.Key);
+            WriteValue(stream, item.Value);
+        }
     }
 
     private static void WriteSectionB(SampleLibrary library, Stream stream, Dictionary<string, int> indices, int value) {
-        object[] args = new object[] { library, stream, indices, value };
-        SharedStreamHolder.AcquireLease().Invoke(SharedStreamHolder.GetStream(), "6q'Sd'gY/R", args);
+        WriteValue(stream, value);
+        WriteValue(stream, library.GetIntSettings().Count);
+        foreach (KeyValuePair<string, int> item in library.GetIntSettings()) {
+            WriteName(stream, item.Key);
+            WriteValue(stream, item.Value);
+        }
     }
 
     private static void WriteSectionByIndex(SampleLibrary library, Stream stream, int value) {
@@ -61,9 +82,20 @@ internal static class ObjectStreamWriter {
         SharedStreamHolder.AcquireLease().Invoke(SharedStreamHolder.GetStream(), "6q'QY@mNFK", args);
     }
 
+    /// <summary>
+    /// A referenced name no track holds is written as -1.
+    /// </summary>
     private static void WriteSectionC(SampleLibrary library, Stream stream, Dictionary<string, int> indices, int value) {
-        object[] args = new object[] { library, stream, indices, value };
-        SharedStreamHolder.AcquireLease().Invoke(SharedStreamHolder.GetStream(), "6q'QW`BcgX", args);
+        WriteValue(stream, value);
+        WriteValue(stream, library.GetDependencies().Count);
+        foreach (KeyValuePair<string, List<string>> item in library.GetDependencies()) {
+            WriteName(stream, item.Key);
+            WriteValue(stream, item.Value.Count);
+            foreach (string name in item.Value) {
+                int index;
+                WriteValue(stream, indices.TryGetValue(name, out index) ? index : -1);
+            }
+        }
     }
 
     /// <summary>
@@ -71,8 +103,12 @@ internal static class ObjectStreamWriter {
     /// value of any other type throws InvalidCastException.
     /// </summary>
     private static int ResolveEntry(SampleLibrary library, string name, int value) {
-        object[] args = new object[] { library, name, value };
-        return (int)SharedStreamHolder.AcquireLease().InvokeFunction(SharedStreamHolder.GetStream(), "6q'Rs+[JF^", args);
+        int index = 0;
+        foreach (string entry in library.GetEntries().Keys) {
+            if (entry == name) return index;
+            index++;
+        }
+        return value;
     }
 
     private static void WriteNamedSectionA(SampleLibrary library, Stream stream, string name, Dictionary<string, int> indices, int value) {
@@ -94,14 +130,36 @@ internal static class ObjectStreamWriter {
         SharedStreamHolder.AcquireLease().Invoke(SharedStreamHolder.GetStream(), "6q'R$BgG'Q", args);
     }
 
+    /// <summary>
+    /// The track count, then per track (in name order, which gives its index): name, volume, index
+    /// of its parent or -1, and its wave's channels, rate, bits and sample count.
+    /// </summary>
     private static void WriteIndexTable(SampleLibrary library, Stream stream, Dictionary<string, int> indices) {
-        object[] args = new object[] { library, stream, indices };
-        SharedStreamHolder.AcquireLease().Invoke(SharedStreamHolder.GetStream(), "6q'Sca?`-[", args);
+        WriteValue(stream, library.GetEntries().Count);
+        foreach (AudioTrack track in library.GetEntries().Values) {
+            indices.Add(track.GetName(), indices.Count);
+            RiffWaveContainer wave = track.GetWaveContainer();
+            WriteName(stream, track.GetName());
+            WriteValue(stream, track.GetVolume());
+            WriteValue(stream, track.HasParent() ? ResolveEntry(library, track.GetParent().GetName(), -1) : -1);
+            WriteValue(stream, wave.Channels);
+            WriteValue(stream, wave.SampleRate);
+            WriteValue(stream, wave.Definition);
+            WriteValue(stream, wave.SamplesCount);
+        }
     }
 
     private static void WriteValue(Stream stream, int value) {
-        object[] args = new object[] { stream, value };
-        SharedStreamHolder.AcquireLease().Invoke(SharedStreamHolder.GetStream(), "6q'Sb)F-VV", args);
+        stream.WriteByte((byte)(value >> 24));
+        stream.WriteByte((byte)(value >> 16));
+        stream.WriteByte((byte)(value >> 8));
+        stream.WriteByte((byte)value);
+    }
+
+    private static void WriteName(Stream stream, string name) {
+        byte[] bytes = System.Text.Encoding.UTF8.GetBytes(name);
+        WriteValue(stream, bytes.Length);
+        stream.Write(bytes, 0, bytes.Length);
     }
 
     /// <summary>

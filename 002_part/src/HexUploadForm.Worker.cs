@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.IO.Ports;
+using System.Net;
+using System.Windows.Forms;
+using System.Xml;
 using ObveZa.Update.Properties;
 
 // The worker half of HexUploadForm: the jobs FloaterLevel hands to BackGrAbortPrg.
@@ -14,6 +18,8 @@ internal sealed partial class HexUploadForm
     //   Erase: 'E' startPage endPage     -> 'E'
     //   Write: 'W' page data[page size]  -> 'W'
     // A page is PageSize * 256 bytes; the top BootSize pages hold the bootloader.
+    // The query asks Settings.UpdateUrl for a list (stubs/hexserver.py serves it):
+    //   <updates><file name="001.hex" version="1.0" href="001.hex/1.0.hex"/>...</updates>
     internal const byte RequestInfo = (byte)'I';
     internal const byte RequestErase = (byte)'E';
     internal const byte RequestWrite = (byte)'W';
@@ -26,6 +32,25 @@ internal sealed partial class HexUploadForm
 
         switch (job.Kind)
         {
+            case JobKind.QueryFromMenu:
+            case JobKind.QueryFromPanel:
+                {
+                    // The list is fetched once and kept in _xml for the next query.
+                    XmlDocument xml = job.Document as XmlDocument;
+                    if (xml == null)
+                    {
+                        xml = new XmlDocument();
+                        xml.Load(Settings.Default.UpdateUrl);
+                        _xml = xml;
+                    }
+                    Dictionary<string, string> entries = new Dictionary<string, string>();
+                    foreach (XmlElement file in xml.SelectNodes("/updates/file"))
+                        if (_name == null || file.GetAttribute("name") == _name)
+                            entries[file.GetAttribute("name") + " " + file.GetAttribute("version")] =
+                                new Uri(new Uri(Settings.Default.UpdateUrl), file.GetAttribute("href")).AbsoluteUri;
+                    e.Result = new HexImageEntry(entries, null);
+                    break;
+                }
             case JobKind.ConfigLoad:
             case JobKind.Device1Load:
             case JobKind.Device10Load:
@@ -140,6 +165,33 @@ internal sealed partial class HexUploadForm
         // The next queued job starts here; with none left the controls come back.
         CmdStartStatus();
         _cmdCancel.Enabled = false;
+        if (e.Error == null && !e.Cancelled && e.Result is HexImageEntry)
+            PickVersion((HexImageEntry)e.Result);
         FloaterLevel();
+    }
+
+    // The version picked from the query's list is saved where the user says and then loaded.
+    private void PickVersion(HexImageEntry entry)
+    {
+        using (PickerForm picker = new PickerForm(entry))
+        {
+            if (picker.ShowDialog(this) != DialogResult.OK)
+                return;
+            string url = picker.GetSelectedValue();
+            _svfilHex.FileName = Path.GetFileName(new Uri(url).LocalPath);
+            if (_svfilHex.ShowDialog(this) != DialogResult.OK)
+                return;
+            try
+            {
+                using (WebClient client = new WebClient())
+                    client.DownloadFile(url, _svfilHex.FileName);
+            }
+            catch (Exception exc)
+            {
+                ProcessException(AppResources.GetString11(), exc);
+                return;
+            }
+            LastHexTextChanged(_svfilHex.FileName);
+        }
     }
 }

@@ -20,7 +20,7 @@ static class WindowState
 	}
 
 	/// <summary>
-	/// The UI languages blb(ft) offers: Restart English, Reset German.
+	/// The UI languages blb(ft) offers: Restart English (en-US), Reset German (de-DE).
 	/// </summary>
 	internal enum ft
 	{
@@ -38,7 +38,7 @@ static class WindowState
 	{
 		switch (sle)
 		{
-			case ft.Restart: Settings.Default.UserSelectedCulture = "en-EN"; selectedCulture = new System.Globalization.CultureInfo("en-EN"); break;
+			case ft.Restart: Settings.Default.UserSelectedCulture = "en-US"; selectedCulture = new System.Globalization.CultureInfo("en-US"); break;
 			case ft.Reset: Settings.Default.UserSelectedCulture = "de-DE"; selectedCulture = new System.Globalization.CultureInfo("de-DE"); break;
 		}
 		Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = selectedCulture;
@@ -66,7 +66,7 @@ static class WindowState
 		Settings.Default.StartedTwice = true;
 
 		// the user chosen language stays after a restart
-		if ("en-EN".Equals(Settings.Default.UserSelectedCulture))
+		if ("en-US".Equals(Settings.Default.UserSelectedCulture))
 		{ blb(ft.Restart); }
 		else if ("de-DE".Equals(Settings.Default.UserSelectedCulture))
 		{ blb(ft.Reset); }

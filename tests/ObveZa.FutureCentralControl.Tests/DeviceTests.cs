@@ -1,72 +1,14 @@
 using System;
-using System.Diagnostics;
-using System.IO;
-using System.Reflection;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using ObveZa.FutureCentralControl.Properties;
 using Xunit;
-
-/// <summary>
-/// Starts the stand-in command station (stubs/commandstation.py) on /dev/ttyUSB1 and the stand-in
-/// update server (stubs/updateserver.py) on 127.0.0.1. Mono opens the pty only with
-/// LD_PRELOAD=stubs/ptyshim.so.
-/// </summary>
-public sealed class StationFixture : IDisposable
-{
-    public const string Port = "/dev/ttyUSB1";
-    readonly Process station, server;
-
-    public StationFixture()
-    {
-        string root = AppDomain.CurrentDomain.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(root, "stubs")))
-            root = Path.GetDirectoryName(root.TrimEnd('/'));
-        station = Process.Start("python3", Path.Combine(root, "stubs/commandstation.py") + " --port " + Port);
-        server = Process.Start("python3", Path.Combine(root, "stubs/updateserver.py") + " --port 8013");
-        for (int i = 0; i < 100 && !File.Exists(Port); i++)
-            Thread.Sleep(50);
-        Thread.Sleep(300);
-    }
-
-    public void Dispose()
-    {
-        foreach (Process process in new[] { station, server })
-            if (!process.HasExited)
-                process.Kill();
-    }
-}
+using static Ui;
 
 public class DeviceTests : IClassFixture<StationFixture>
 {
-    static object Call(object owner, string name, params object[] args)
-    {
-        return owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
-    }
-
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-    }
-
-    static void PumpUntil(Func<bool> done, int ms = 5000)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done() && watch.ElapsedMilliseconds < ms)
-        {
-            Application.DoEvents();
-            Thread.Sleep(10);
-        }
-    }
-
-    static MainForm Connected()
-    {
-        Settings.Default.LastSerialPort = StationFixture.Port;
-        MainForm form = new MainForm();
-        PumpUntil(() => form.GetConnection() != null && !Field<System.ComponentModel.BackgroundWorker>(form, "worker").IsBusy);
-        return form;
-    }
-
     [Fact]
     public void LastPortIsOpenedAtStartAndTheVersionRead()
     {
@@ -76,6 +18,43 @@ public class DeviceTests : IClassFixture<StationFixture>
             Assert.NotNull(form.GetConnection());
             Assert.True(form.IsVersionSupported());
             Assert.True(Settings.Default.WasConnected);
+        }
+    }
+
+    /// <summary>
+    /// Runs MainFormShown and closes any box it opens; true when one opened.
+    /// </summary>
+    static bool ShownOpensABox(MainForm form)
+    {
+        bool opened = false;
+        using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer())
+        {
+            closer.Interval = 200;
+            closer.Tick += delegate
+            {
+                foreach (Form box in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>()))
+                    if (box != form)
+                    {
+                        opened = true;
+                        box.Close();
+                    }
+            };
+            closer.Start();
+            Call(form, "MainFormShown", form, EventArgs.Empty);
+        }
+        return opened;
+    }
+
+    [Fact]
+    public void FirstStartHintShowsUntilADeviceWasConnected()
+    {
+        Settings.Default.WasConnected = false;
+        using (MainForm form = Connected())
+        {
+            Settings.Default.WasConnected = false;
+            Assert.True(ShownOpensABox(form));
+            Settings.Default.WasConnected = true;
+            Assert.False(ShownOpensABox(form));
         }
     }
 
@@ -118,8 +97,8 @@ public class DeviceTests : IClassFixture<StationFixture>
     {
         Settings.Default.DSGVOConsent = true;
         Settings.Default.UpdateServer.ToString();
-        Settings.Default.PropertyValues["UpdateServer"].PropertyValue = "http://127.0.0.1:8013/update";
-        Settings.Default.LastSerialPort = "";
+        Settings.Default.PropertyValues["UpdateServer"].PropertyValue = StationFixture.UpdateServer;
+        Settings.Default.LastSerialPort = "none";
         using (MainForm form = new MainForm())
         {
             Call(form, "CheckForUpdatesClicked", form, EventArgs.Empty);

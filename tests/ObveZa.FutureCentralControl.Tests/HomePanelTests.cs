@@ -1,15 +1,184 @@
+using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Ui;
 
-public class HomePanelTests
+/// <summary>
+/// The decoder programming page against the stand-in command station.
+/// </summary>
+public class HomePanelTests : IClassFixture<StationFixture>
 {
-    static T Field<T>(object owner, string name)
+    static void Click(HomePanel panel, string handler)
     {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        Call(panel, handler, panel, EventArgs.Empty);
     }
 
+    static decimal Value(HomePanel panel, string name)
+    {
+        return Field<NumericUpDown>(panel, name).Value;
+    }
+
+    static void Set(HomePanel panel, string name, decimal value)
+    {
+        Field<NumericUpDown>(panel, name).Value = value;
+    }
+
+    static void Run(Action<MainForm, HomePanel> job)
+    {
+        using (MainForm form = Connected())
+        {
+            Call(form, "ShowHomePanelClicked", form, EventArgs.Empty);
+            job(form, Field<HomePanel>(form, "homePanel"));
+        }
+    }
+
+    [Fact]
+    public void DccCvWrittenOnTheProgrammingTrackReadsBack()
+    {
+        Run((form, panel) =>
+        {
+            Set(panel, "nudDccCv", 5);
+            Set(panel, "nudDccValue", 77);
+            Click(panel, "WriteDccItemClick");
+            Idle(form);
+            Set(panel, "nudDccValue", 0);
+            Click(panel, "ReadDccItemClick");
+            Idle(form);
+            Assert.Equal(77, Value(panel, "nudDccValue"));
+        });
+    }
+
+    [Fact]
+    public void DccCvWrittenOnTheMainTrackReadsBackThroughTheReadbackChannel()
+    {
+        Run((form, panel) =>
+        {
+            Field<CheckBox>(panel, "chkDccMainTrack").Checked = true;
+            Set(panel, "nudDccMainTrackAddress", 3);
+            Set(panel, "nudDccCv", 6);
+            Set(panel, "nudDccValue", 55);
+            Click(panel, "WriteDccItemClick");
+            Idle(form);
+            Set(panel, "nudDccValue", 0);
+            Click(panel, "ReadDccItemClick");
+            Idle(form);
+            Assert.Equal(55, Value(panel, "nudDccValue"));
+        });
+    }
+
+    [Fact]
+    public void CheckedDccListRowsAreWrittenAndUncheckedOnceConfirmed()
+    {
+        string path = Path.GetTempFileName();
+        File.WriteAllText(path, "3;20\n7;0\n30;9\n");
+        Run((form, panel) =>
+        {
+            Call(panel, "LoadDccFile", path);
+            Click(panel, "WriteDccListClick");
+            Idle(form);
+            Assert.Empty(Field<ListView>(panel, "lsvDcc").CheckedItems);
+            Set(panel, "nudDccCv", 30);
+            Click(panel, "ReadDccItemClick");
+            Idle(form);
+            Assert.Equal(9, Value(panel, "nudDccValue"));
+        });
+        File.Delete(path);
+    }
+
+    [Fact]
+    public void DccLongAddressIsWrittenToCvs17And18AndReadBack()
+    {
+        Run((form, panel) =>
+        {
+            Set(panel, "nudDccLongAddress", 1234);
+            Field<RadioButton>(panel, "rdbDccLongAddress").Checked = true;
+            Click(panel, "WriteDccAddressClick");
+            Idle(form);
+            Set(panel, "nudDccLongAddress", 1);
+            Field<RadioButton>(panel, "rdbDccShortAddress").Checked = true;
+            Click(panel, "ReadDccAddressClick");
+            Idle(form);
+            Assert.Equal(1234, Value(panel, "nudDccLongAddress"));
+            Assert.True(Field<RadioButton>(panel, "rdbDccLongAddress").Checked);
+        });
+    }
+
+    [Fact]
+    public void Sx2AddressIsSplitIntoParameters1And2AndReadBack()
+    {
+        Run((form, panel) =>
+        {
+            Set(panel, "nudSx2paAddress", 1234);
+            Click(panel, "WriteSx2paAddressClick");
+            Idle(form);
+            Set(panel, "nudSx2paAddress", 1001);
+            Click(panel, "ReadSx2paAddressClick");
+            Idle(form);
+            Assert.Equal(1234, Value(panel, "nudSx2paAddress"));
+        });
+    }
+
+    [Fact]
+    public void Sx1SettingsAndOptionsAreWrittenAndReadBack()
+    {
+        Run((form, panel) =>
+        {
+            Set(panel, "nudSettingsValue", 42);
+            Set(panel, "nudSettingsMiddle", 5);
+            Set(panel, "nudOptionsLevel", 2);
+            Click(panel, "WriteDecoderSettingsClick");
+            Click(panel, "WriteDecoderOptionsClick");
+            Idle(form);
+            Set(panel, "nudSettingsValue", 0);
+            Set(panel, "nudSettingsMiddle", 1);
+            Set(panel, "nudOptionsLevel", 4);
+            Click(panel, "ReadDecoderSettingsClick");
+            Click(panel, "ReadDecoderOptionsClick");
+            Idle(form);
+            Assert.Equal(42, Value(panel, "nudSettingsValue"));
+            Assert.Equal(5, Value(panel, "nudSettingsMiddle"));
+            Assert.Equal(2, Value(panel, "nudOptionsLevel"));
+        });
+    }
+
+    [Fact]
+    public void Sx2ParameterListIsReadAndCancelStopsIt()
+    {
+        Run((form, panel) =>
+        {
+            Click(panel, "ReadSx2paListClick");
+            Idle(form);
+            int all = Field<ListView>(panel, "lsvSx2pa").Items.Count;
+            Assert.True(all > 0);
+
+            Click(panel, "ReadSx2paListClick");
+            Click(panel, "Sx2paCancelClick");
+            Idle(form);
+            Assert.True(Field<ListView>(panel, "lsvSx2pa").Items.Count < all);
+        });
+    }
+
+    [Fact]
+    public void TrackConnectionIsSwitchedFromTheDccTab()
+    {
+        Run((form, panel) =>
+        {
+            Click(panel, "DccConnectionEnableClick");
+            System.Threading.Thread.Sleep(300);
+            Assert.True(form.GetConnection().GetStatusFlag());
+            Click(panel, "DccConnectionDisableClick");
+            System.Threading.Thread.Sleep(300);
+            Assert.False(form.GetConnection().GetStatusFlag());
+        });
+    }
+}
+
+/// <summary>
+/// HomePanel's list files, without a device.
+/// </summary>
+public class ListFileTests
+{
     [Fact]
     public void DccListFileLoadsWithCvs7And8Unchecked()
     {
@@ -18,7 +187,7 @@ public class HomePanelTests
         using (MainForm form = new MainForm())
         using (HomePanel panel = new HomePanel(form))
         {
-            typeof(HomePanel).GetMethod("LoadDccFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { path });
+            Call(panel, "LoadDccFile", path);
 
             ListView list = Field<ListView>(panel, "lsvDcc");
             Assert.Equal(3, list.Items.Count);

@@ -8,7 +8,7 @@ using Xunit;
 public class SampleTests
 {
 	// A 16 bit mono WAV of 800 samples at 8000 Hz (0.1 s), a rising ramp.
-	private static string WriteWave()
+	internal static string WriteWave()
 	{
 		string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".wav");
 		using (BinaryWriter w = new BinaryWriter(File.Create(path)))

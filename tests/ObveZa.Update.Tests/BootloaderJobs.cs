@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using ObveZa.Update.Properties;
@@ -100,14 +102,21 @@ public class BootloaderJobs : IDisposable
     }
 
     [Fact]
-    public void CancelStopsWriteBeforeAnyPage()
+    public void CancelStopsRunningWrite()
     {
-        using (HexUploadForm form = Loaded(Hex))
+        // 64 KiB of 0x00 in 32-byte records: 128 pages, cancelled at the first progress report.
+        StringBuilder hex = new StringBuilder();
+        for (int at = 0; at < 0x10000; at += 32)
+            hex.AppendFormat(":20{0:X4}00{1}{2:X2}\r\n", at, new string('0', 64), (byte)-(32 + (at >> 8) + at));
+        hex.Append(":00000001FF\r\n");
+        using (HexUploadForm form = Loaded(hex.ToString()))
         {
+            BackgroundWorker worker = (BackgroundWorker)Get(form, "BackGrAbortPrg");
+            worker.ProgressChanged += delegate { Call(form, "CmdStop_Click", form, EventArgs.Empty); };
             Call(form, "WriteOperation", form, EventArgs.Empty);
-            Call(form, "CmdStop_Click", form, EventArgs.Empty);
             RunQueue(form);
-            Assert.True(File.ReadAllBytes(memory).All(b => b == 0xFF));
+            Assert.Equal(0xFF, File.ReadAllBytes(memory)[0xFFFF]);
+            Assert.True(((ToolStripProgressBar)Get(form, "_w_Progress")).Value < 100);
             Assert.False(((Button)Get(form, "_cmdCancel")).Enabled);
         }
     }

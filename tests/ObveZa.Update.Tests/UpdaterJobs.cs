@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -7,6 +8,9 @@ using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
 using ObveZa.Update.Properties;
 using Xunit;
+
+// Mono's Windows Forms is not safe for forms made on two test threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // The updater's jobs, run through HexUploadForm's own queue and worker.
 public class UpdaterJobs
@@ -70,6 +74,32 @@ public class UpdaterJobs
         }
     }
 
+    // Closes each dialog the form opens (they are modal), counting them in dialogs.
+    static int dialogs;
+    static int CloseDialogs(Form form, Timer closer)
+    {
+        closer.Tick += delegate
+        {
+            foreach (Form open in Application.OpenForms)
+                if (open != form) { dialogs++; open.Close(); break; }
+        };
+        closer.Start();
+        return dialogs = 0;
+    }
+
+    [Fact]
+    public void HelpMenuShowsInfoAndAbout()
+    {
+        using (HexUploadForm form = NewForm())
+        using (Timer closer = new Timer { Interval = 50 })
+        {
+            CloseDialogs(form, closer);
+            Call(form, "InfoActivity", form, EventArgs.Empty);
+            Call(form, "_Clb_About_Click", form, EventArgs.Empty);
+            Assert.Equal(2, dialogs);
+        }
+    }
+
     [Fact]
     public void MalformedHexIsRefusedWithMessage()
     {
@@ -78,18 +108,12 @@ public class UpdaterJobs
         using (HexUploadForm form = NewForm())
         using (Timer closer = new Timer { Interval = 50 })
         {
-            int shown = 0;
-            closer.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms)
-                    if (open != form) { shown++; open.Close(); break; }
-            };
-            closer.Start();
+            CloseDialogs(form, closer);
             PickConfig(form, "001.hex");
             Call(form, "LastHexTextChanged", path);
             RunQueue(form);
             Assert.Null(Get(form, "_image"));
-            Assert.Equal(1, shown);
+            Assert.Equal(1, dialogs);
             Assert.False(((Button)Get(form, "_cmdWrite")).Enabled);
         }
     }
@@ -105,6 +129,57 @@ public class UpdaterJobs
             Call(form, "LastHexTextChanged", path);
             RunQueue(form);
             Assert.Equal(0x10000, (int)Get(Get(form, "_image"), "StartAddress"));
+        }
+    }
+
+    static bool Listening(int port)
+    {
+        try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) return true; }
+        catch (System.Net.Sockets.SocketException) { return false; }
+    }
+
+    [Fact]
+    public void QueryListsServerVersionsInPicker()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Path.Combine(dir, "001.hex"));
+        File.WriteAllText(Path.Combine(dir, "001.hex", "1.0.hex"), ":00000001FF\r\n");
+        string root = AppDomain.CurrentDomain.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(root, "stubs")))
+            root = Path.GetDirectoryName(root.TrimEnd('/'));
+        Process server = Process.Start(new ProcessStartInfo("python3",
+            string.Format("{0} --dir {1} --port 18002", Path.Combine(root, "stubs", "hexserver.py"), dir)) { UseShellExecute = false });
+        Settings.Default.UpdateUrl = "http://127.0.0.1:18002/updates.xml";
+        try
+        {
+            using (HexUploadForm form = NewForm())
+            using (Timer closer = new Timer { Interval = 50 })
+            {
+                string[] row = null;
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open is PickerForm)
+                        {
+                            ListView list = (ListView)Get(open, "listView1");
+                            row = new[] { list.Items[0].Text, list.Items[0].SubItems[1].Text };
+                            open.Close();
+                            break;
+                        }
+                };
+                closer.Start();
+                for (int i = 0; i < 200 && !Listening(18002); i++)
+                    Thread.Sleep(50);
+                PickConfig(form, "001.hex");
+                Call(form, "ReadOperation", form, EventArgs.Empty);
+                RunQueue(form);
+                Assert.Equal(new[] { "001.hex 1.0", "http://127.0.0.1:18002/001.hex/1.0.hex" }, row);
+            }
+        }
+        finally
+        {
+            server.Kill();
+            server.WaitForExit();
         }
     }
 }

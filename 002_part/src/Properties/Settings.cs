@@ -77,5 +77,20 @@ namespace ObveZa.Update.Properties
 				this["WasConnected"] = value;
 			}
 		}
+
+		[UserScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("http://127.0.0.1:8002/updates.xml")]
+		public string UpdateUrl
+		{
+			get
+			{
+				return (string)this["UpdateUrl"];
+			}
+			set
+			{
+				this["UpdateUrl"] = value;
+			}
+		}
 	}
 }

@@ -62,5 +62,20 @@ namespace ObveZa.Sound.Properties
 				this["UserSelectedCulture"] = value;
 			}
 		}
+
+		[UserScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("http://127.0.0.1:8001/projects.xml")]
+		public string ProjectIndexUrl
+		{
+			get
+			{
+				return (string)this["ProjectIndexUrl"];
+			}
+			set
+			{
+				this["ProjectIndexUrl"] = value;
+			}
+		}
 	}
 }

@@ -51,7 +51,6 @@ namespace ObveZa.FutureCentralControl.Properties
 
 		[UserScopedSetting]
 		[DebuggerNonUserCode]
-		[DefaultSettingValue("")]
 		public string LastSerialPort
 		{
 			get
