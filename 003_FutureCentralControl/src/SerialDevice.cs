@@ -61,6 +61,12 @@ internal sealed class SerialDevice : IDisposable
 			return replyLength;
 		}
 
+		// the station may take a while to gather a bus or the slot table
+		public override int GetVersion()
+		{
+			return 10;
+		}
+
 		public override int WriteTo(byte[] target, int offset)
 		{
 			target[offset++] = 120;
@@ -73,7 +79,7 @@ internal sealed class SerialDevice : IDisposable
 	}
 
 	// ms a reply may take, times the request's GetVersion()
-	private const int ResponseTimeout = 50;
+	private const int ResponseTimeout = 100;
 
 	private readonly SerialPort port;
 	private readonly Thread thread;

@@ -677,15 +677,31 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         parameters[1] = sender;
         parameters[2] = e;
 
-        // the device info first: the home panel needs it
-        this.RunQueue_List.Add(new WorkItem(TaskKind.Task_EnterQueuedProgrammerIfExists));
-        this.Result();
+        // the device info is read whenever the device attaches: the home panel needs it
+        nativeHook.AddStateChanged(OnDeviceStateChanged);
+        OnDeviceStateChanged(this, e);
 
         // with consent given, the update check runs at each start
         if (Settings.Default.DSGVOConsent)
             m_UC_Main_Load(sender, e);
     }
     #endregion
+
+    private void OnDeviceStateChanged(object sender, EventArgs e)
+    {
+        // Transport raises this on the context it was made on, which may be no window's
+        if (this.InvokeRequired)
+        {
+            this.BeginInvoke(new EventHandler(OnDeviceStateChanged), sender, e);
+            return;
+        }
+        deviceInfo = null;
+        if (nativeHook.IsConnected())
+        {
+            this.RunQueue_List.Add(new WorkItem(TaskKind.Task_EnterQueuedProgrammerIfExists));
+            this.Result();
+        }
+    }
 
     #region Method: WndProc
     /// <summary>

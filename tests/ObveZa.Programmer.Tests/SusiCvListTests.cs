@@ -22,7 +22,7 @@ public class SusiCvListTests
 	{
 		string file = Path.GetTempFileName();
 		File.WriteAllLines(file, new[] { "897;5", "12;3", "1024;255", "1000;x", "897;7" });
-		ProgramWindow window = new ProgramWindow();
+		ProgramWindow window = Ui.NewWindow();
 		try
 		{
 			FrequencyListControl list = new FrequencyListControl(window);
@@ -35,6 +35,7 @@ public class SusiCvListTests
 		finally
 		{
 			window.nativeHook.Stop();
+			window.Dispose();
 			File.Delete(file);
 		}
 	}

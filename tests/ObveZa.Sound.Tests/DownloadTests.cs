@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using ObveZa.Sound.Properties;
 using Xunit;
 
 public class DownloadTests
@@ -29,5 +31,29 @@ public class DownloadTests
 			Assert.Equal(new[] { 3000, 3000 }, new[] { bar.Maximum, bar.Value });
 		}
 		Assert.Equal(File.ReadAllBytes(Path.Combine(root, "demo", "1.0.prj")), File.ReadAllBytes(target));
+	}
+
+	// Without consent (declined) the download asks nothing of the server and shows no picker.
+	[Fact]
+	public void DownloadWithoutConsentStopsAtTheConsentForm()
+	{
+		Settings.Default.DSGVOConsent = false;
+		List<string> shown = new List<string>();
+		using (MainForm form = new MainForm(new string[0]))
+		using (Timer timer = new Timer { Interval = 100 })
+		{
+			form.Show();
+			timer.Tick += delegate
+			{
+				foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+				{
+					shown.Add(dialog.GetType().Name);
+					dialog.Close();
+				}
+			};
+			timer.Start();
+			((ToolStripMenuItem)form.MainMenuStrip.Items[0]).DropDownItems[1].PerformClick();
+		}
+		Assert.Equal(new[] { "SoundConsentForm" }, shown);
 	}
 }

@@ -255,10 +255,10 @@ namespace ObveZa.Programmer.Properties
 			}
 		}
 
-		// where the update check asks; the stand-in server (stubs/update_server.py) answers here
+		// where the update check asks; the stand-in server (stubs/updateserver.py --port 8004) answers here
 		[ApplicationScopedSetting]
 		[DebuggerNonUserCode]
-		[DefaultSettingValue("http://127.0.0.1:26380/update")]
+		[DefaultSettingValue("http://127.0.0.1:8004/update")]
 		public string UpdateCheckUrl
 		{
 			get

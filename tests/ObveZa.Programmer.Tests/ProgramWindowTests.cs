@@ -1,0 +1,86 @@
+using System;
+using System.Windows.Forms;
+using ObveZa.Programmer.Properties;
+using Xunit;
+using static Ui;
+
+/// <summary>
+/// The window's own jobs against the stand-in device and update server.
+/// </summary>
+public class ProgramWindowTests : IClassFixture<DeviceFixture>
+{
+	readonly DeviceFixture device;
+
+	public ProgramWindowTests(DeviceFixture device)
+	{
+		this.device = device;
+	}
+
+	[Fact]
+	public void AttachedDeviceGivesItsFirmwareVersion()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			Assert.True(window.nativeHook.IsConnected());
+			Assert.Equal(new byte[] { 0, 44, 53 }, new[] { window.deviceInfo.nx, window.deviceInfo.ny, window.deviceInfo.nw });
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void ProbeAndDebugModeOfTheDevicesPanelReachTheDevice()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			Call(window, "m_menuDevicesUC_Click", window, EventArgs.Empty);
+			DecoderProgrammerPanel panel = Field<DecoderProgrammerPanel>(window, "m_pDevicesUC");
+			Call(panel, "m_void_sendDccProbe", panel, EventArgs.Empty);
+			Call(panel, "m_void_sendDccDebugMode", panel, EventArgs.Empty);
+			PumpUntil(() => device.Received("21") && device.Received("23"));
+			Assert.True(device.Received("21"));
+			Assert.True(device.Received("23"));
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void UpdateCheckWithConsentFetchesTheServersDocument()
+	{
+		Settings.Default.DSGVOConsent = true;
+		Settings.Default["UpdateCheckUrl"] = DeviceFixture.UpdateServer;
+		ProgramWindow window = NewWindow();
+		try
+		{
+			Call(window, "m_UC_Main_Load", window, EventArgs.Empty);
+			PumpUntil(() => Field<System.Xml.XmlDocument>(window, "m_pXMLDocument") != null, 10000);
+			Assert.Equal("1.12", Field<System.Xml.XmlDocument>(window, "m_pXMLDocument").DocumentElement.GetAttribute("version"));
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void ConsentAgreedStoresTheConsent()
+	{
+		Settings.Default.DSGVOConsent = false;
+		ProgramWindow window = NewWindow();
+		try
+		{
+			Assert.True(Answer<ConsentDialog>(() => Call(window, "m_menuDonateToolStripMenuItem_Click", window, EventArgs.Empty), d => ((Button)d.AcceptButton).PerformClick()));
+			Assert.True(Settings.Default.DSGVOConsent);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void AboutOpensTheAboutDialog()
+	{
+		ProgramWindow window = NewWindow();
+		try
+		{
+			Assert.True(Answer<AboutDialog>(() => Call(window, "m_menuOpenSourceLicensesToolStripMenuItem1_Click", window, EventArgs.Empty), d => d.Close()));
+		}
+		finally { Close(window); }
+	}
+}
