@@ -16,37 +16,38 @@ public class AppStartupTests
 	[Fact]
 	public void LanguageItemReopensTheWindowInThatLanguage()
 	{
-		CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
-		SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+		// Main runs on a thread of its own, as in the program: with no synchronization context
+		// of xunit's that the windows' Transports would take
 		List<ProgramWindow> seen = new List<ProgramWindow>();
-		using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 })
+		string culture = null;
+		Thread main = new Thread(() =>
 		{
-			timer.Tick += delegate
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 })
 			{
-				ProgramWindow window = Application.OpenForms.OfType<ProgramWindow>().FirstOrDefault();
-				if (window == null || seen.Contains(window))
-					return;
-				seen.Add(window);
-				if (seen.Count == 1)
-					Call(window, "m_menuInformationUC_Click", window, EventArgs.Empty);
-				else
+				timer.Tick += delegate
 				{
-					timer.Stop();
-					window.Close();
-				}
-			};
-			timer.Start();
-			try
-			{
+					ProgramWindow window = Application.OpenForms.OfType<ProgramWindow>().FirstOrDefault();
+					if (window == null || seen.Contains(window))
+						return;
+					seen.Add(window);
+					if (seen.Count == 1)
+						Call(window, "m_menuInformationUC_Click", window, EventArgs.Empty);
+					else
+					{
+						timer.Stop();
+						window.Close();
+					}
+				};
+				timer.Start();
 				AppStartup.Main(new string[0]);
-				Assert.Equal(2, seen.Count);
-				Assert.Equal("de-DE", Settings.Default.UserSelectedCulture);
-				Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
+				culture = Thread.CurrentThread.CurrentUICulture.Name;
 			}
-			finally
-			{
-				Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
-			}
-		}
+		});
+		main.SetApartmentState(ApartmentState.STA);
+		main.Start();
+		Assert.True(main.Join(60000));
+		Assert.Equal(2, seen.Count);
+		Assert.Equal("de-DE", Settings.Default.UserSelectedCulture);
+		Assert.Equal("de-DE", culture);
 	}
 }
