@@ -115,7 +115,7 @@ internal sealed partial class MainForm : Form
 	{
 		if (Settings.Default.DSGVOConsent == false)
 		{
-			using (ConsentDialog consentDialog = new ConsentDialog())
+			using (SoundConsentForm consentDialog = new SoundConsentForm())
 			{
 				consentDialog.ShowDialog(this);
 			}
@@ -245,7 +245,7 @@ internal sealed partial class MainForm : Form
 
 	private void ConsentClicked(System.Object sender, System.EventArgs e)
 	{
-		using (ConsentDialog consentDialog = new ConsentDialog())
+		using (SoundConsentForm consentDialog = new SoundConsentForm())
 		{
 			consentDialog.ShowDialog(this);
 		}
@@ -282,7 +282,7 @@ internal sealed partial class MainForm : Form
 
 	private void InfoClicked(System.Object sender, System.EventArgs e)
 	{
-		using (InfoDialog infoDialog = new InfoDialog())
+		using (AboutForm infoDialog = new AboutForm())
 		{
 			infoDialog.ShowDialog(this);
 		}

@@ -401,7 +401,7 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         // setting again because the dialog may have set it.
         if (!Settings.Default.DSGVOConsent)
         {
-            using (ConsentDialog frm = new ConsentDialog())
+            using (SoundConsentForm frm = new SoundConsentForm())
             {
                 frm.ShowDialog(this);
             }
@@ -589,7 +589,7 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
     #region Method: m_menuDonateToolStripMenuItem_Click
     private void m_menuDonateToolStripMenuItem_Click(object sender, System.EventArgs e)
     {
-        using (ConsentDialog frm = new ConsentDialog())
+        using (SoundConsentForm frm = new SoundConsentForm())
         {
             frm.ShowDialog(this);
         }
@@ -627,7 +627,7 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
     #region Method: m_menuOpenSourceLicensesToolStripMenuItem1_Click
     private void m_menuOpenSourceLicensesToolStripMenuItem1_Click(object sender, System.EventArgs e)
     {
-        using (AboutDialog frm = new AboutDialog())
+        using (AboutForm frm = new AboutForm())
         {
             frm.ShowDialog(this);
         }

@@ -137,7 +137,7 @@ public class WindowTests : IClassFixture<StationFixture>
     [Fact]
     public void ConsentDialogStoresTheAnswer()
     {
-        using (ConsentDialog dialog = new ConsentDialog())
+        using (SoundConsentForm dialog = new SoundConsentForm())
         {
             Call(dialog, "AgreeButton_Click", dialog, EventArgs.Empty);
             Assert.True(Settings.Default.DSGVOConsent);

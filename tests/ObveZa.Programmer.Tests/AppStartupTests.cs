@@ -16,11 +16,13 @@ public class AppStartupTests
 	[Fact]
 	public void LanguageItemReopensTheWindowInThatLanguage()
 	{
-		// Main runs on a thread of its own, as in the program: with no synchronization context
-		// of xunit's that the windows' Transports would take
+		// Main runs as in the program: with no synchronization context of xunit's that the
+		// windows' Transports would take
 		List<ProgramWindow> seen = new List<ProgramWindow>();
 		string culture = null;
-		Thread main = new Thread(() =>
+		SynchronizationContext.SetSynchronizationContext(null);
+		CultureInfo before = Thread.CurrentThread.CurrentUICulture;
+		try
 		{
 			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 })
 			{
@@ -42,10 +44,11 @@ public class AppStartupTests
 				AppStartup.Main(new string[0]);
 				culture = Thread.CurrentThread.CurrentUICulture.Name;
 			}
-		});
-		main.SetApartmentState(ApartmentState.STA);
-		main.Start();
-		Assert.True(main.Join(60000));
+		}
+		finally
+		{
+			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = before;
+		}
 		Assert.Equal(2, seen.Count);
 		Assert.Equal("de-DE", Settings.Default.UserSelectedCulture);
 		Assert.Equal("de-DE", culture);

@@ -159,16 +159,218 @@ public class PanelTests : IClassFixture<DeviceFixture>
 	}
 
 	[Fact]
-	public void Smoke()
+	public void MainTrackCvWrittenIsReadBack()
 	{
 		ProgramWindow window = Attached();
 		try
 		{
-			Call(window, "m_menuHomeUC_Click", window, EventArgs.Empty);
-			Call(window, "m_menuDevicesUC_Click", window, EventArgs.Empty);
-			Call(window, "m_menuInformationSelect_Click", window, EventArgs.Empty);
-			Call(window, "m_menuUpdateUC_Click", window, EventArgs.Empty);
-			Idle(window);
+			DecoderProgrammerPanel2 panel = Panel<DecoderProgrammerPanel2>(window, "m_menuHomeUC_Click", "m_pHomeUC");
+			Set(panel, "numAccessoryAddress", 3);
+			Set(panel, "numAspect", 99);
+			Click(window, panel, "OnSendExtendedClick");
+			Set(panel, "numAspect", 0);
+			Click(window, panel, "OnWriteAddressClick");
+			Assert.Equal(99, Field<NumericUpDown>(panel, "numAspect").Value);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void OutputPanelSusiCvWrittenIsReadBack()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			OutputPanel panel = Panel<OutputPanel>(window, "m_menuUpdateUC_Click", "m_pUpdateUC");
+			Set(panel, "numericUpDown5", 910);
+			Set(panel, "numericUpDown6", 33);
+			Click(window, panel, "amo");
+			Set(panel, "numericUpDown6", 0);
+			Click(window, panel, "amour");
+			Assert.Equal(33, Field<NumericUpDown>(panel, "numericUpDown6").Value);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void Sx2ParameterWrittenIsReadBack()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			DecoderProgrammerPanel panel = Panel<DecoderProgrammerPanel>(window, "m_menuDevicesUC_Click", "m_pDevicesUC");
+			Set(panel, "numSx2Number", 7);
+			Set(panel, "numSx2Value", 9);
+			Click(window, panel, "m_void_writePACV");
+			Set(panel, "numSx2Value", 0);
+			Click(window, panel, "m_void_readPACV");
+			Assert.Equal(9, Field<NumericUpDown>(panel, "numSx2Value").Value);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void DccCvListReadThenCheckedWriteReachesTheDevice()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			DecoderProgrammerPanel panel = Panel<DecoderProgrammerPanel>(window, "m_menuDevicesUC_Click", "m_pDevicesUC");
+			Field<CheckBox>(panel, "chkDccRangeLow").Checked = false;
+			Field<CheckBox>(panel, "chkDccRangeMiddle").Checked = false;
+			Field<CheckBox>(panel, "chkDccRangeHigh").Checked = true;
+			Click(window, panel, "m_void_readDCCCVRange");
+			ListView list = Field<ListView>(panel, "lvwDCCCVs");
+			Assert.Equal(128, list.Items.Count);
+			// CV 897 = 12, checked: the list write sends it and unchecks it
+			ListViewItem item = list.Items.Cast<ListViewItem>().First();
+			item.Tag = new KeyValuePair<int, byte>(897, 12);
+			item.Checked = true;
+			Click(window, panel, "m_void_writeDCCCVs");
+			Assert.False(item.Checked);
+			Assert.Equal("12", item.SubItems[1].Text);
+			Set(panel, "numDccNumber", 897);
+			Click(window, panel, "m_void_readDCCCV");
+			Assert.Equal(12, Field<NumericUpDown>(panel, "numDccValue").Value);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void LocoAddressReadIsTakenOver()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			DecoderProgrammerPanel devices = Panel<DecoderProgrammerPanel>(window, "m_menuDevicesUC_Click", "m_pDevicesUC");
+			Set(devices, "numDccShortAddress", 5);
+			Field<RadioButton>(devices, "rdoDccShortAddress").Checked = true;
+			Click(window, devices, "m_void_writeDccAddress");
+			DecoderProgrammerPanel2 panel = Panel<DecoderProgrammerPanel2>(window, "m_menuHomeUC_Click", "m_pHomeUC");
+			Assert.True(AnswerBox(() => Click(window, panel, "OnReadAddressClick"), DialogResult.Yes));
+			Assert.Equal(5, Field<NumericUpDown>(panel, "numAddress").Value);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void OlderFirmwareLosesTheExtendedFormatsAndReadings()
+	{
+		ProgramWindow window = NewWindow();
+		try
+		{
+			window.deviceInfo = new ProgramWindow.Version2(0, 40, 116);
+			DecoderProgrammerPanel2 panel = Panel<DecoderProgrammerPanel2>(window, "m_menuHomeUC_Click", "m_pHomeUC");
+			Assert.Equal(7, Field<ComboBox>(panel, "cboFormat").Items.Count);
+			Assert.False(Field<bool>(panel, "supportsExtendedFeedback"));
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void FeedbackPollingShowsTheSecondReading()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			DecoderProgrammerPanel2 panel = Panel<DecoderProgrammerPanel2>(window, "m_menuHomeUC_Click", "m_pHomeUC");
+			window.isActive = true;
+			Field<CheckBox>(panel, "chkContinuousFeedback").Checked = true;
+			PumpUntil(() => Field<TextBox>(panel, "txtSecondValue").Text == "300", 5000);
+			Assert.Equal("300", Field<TextBox>(panel, "txtSecondValue").Text);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void Sx1ExtendedSettingsWrittenAreReadBack()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			DecoderProgrammerPanel panel = Panel<DecoderProgrammerPanel>(window, "m_menuDevicesUC_Click", "m_pDevicesUC");
+			Field<ComboBox>(panel, "cmbSx1ExtendedType").SelectedIndex = 2;
+			Field<CheckBox>(panel, "chkSx1ExtendedBit1").Checked = true;
+			Click(window, panel, "m_void_writeSx1Extended");
+			Field<ComboBox>(panel, "cmbSx1ExtendedType").SelectedIndex = 0;
+			Field<CheckBox>(panel, "chkSx1ExtendedBit1").Checked = false;
+			Click(window, panel, "m_void_readSx1Extended");
+			Assert.Equal(2, Field<ComboBox>(panel, "cmbSx1ExtendedType").SelectedIndex);
+			Assert.True(Field<CheckBox>(panel, "chkSx1ExtendedBit1").Checked);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void DccListFileKeepsCvs1To1024AndTheCheckAllBoxFollowsTheChecks()
+	{
+		string file = System.IO.Path.GetTempFileName();
+		System.IO.File.WriteAllLines(file, new[] { "1;3", "0;4", "1025;5", "29;x", "29;14" });
+		ProgramWindow window = NewWindow();
+		try
+		{
+			DecoderProgrammerPanel panel = Panel<DecoderProgrammerPanel>(window, "m_menuDevicesUC_Click", "m_pDevicesUC");
+			Call(panel, "m_void_loadDCCCVs", file);
+			ListView list = Field<ListView>(panel, "lvwDCCCVs");
+			Assert.Equal(new[] { "3", "14" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+			CheckBox all = Field<CheckBox>(panel, "chkCheckStatesDCCCVs");
+			list.Items[0].Checked = true;
+			list.Items[1].Checked = false;
+			Assert.Equal(CheckState.Indeterminate, all.CheckState);
+			all.CheckState = CheckState.Checked;
+			Assert.True(list.Items.Cast<ListViewItem>().All(i => i.Checked));
+		}
+		finally
+		{
+			Close(window);
+			System.IO.File.Delete(file);
+		}
+	}
+
+	[Fact]
+	public void ReadRegistersAndStateAndTheOutputTelegramReachTheDevice()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			FrequencyListControl list = Panel<FrequencyListControl>(window, "m_menuInformationSelect_Click", "m_pInformationUC");
+			Call(list, "BtnReadRegistersClick", list, EventArgs.Empty);
+			Call(list, "BtnReadStateClick", list, EventArgs.Empty);
+			Panel<OutputPanel>(window, "m_menuUpdateUC_Click", "m_pUpdateUC");
+			PumpUntil(() => device.Received("24") && device.Received("25") && device.Received("26"));
+			Assert.True(device.Received("24") && device.Received("25") && device.Received("26"));
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void CancelStopsAListReadPartWay()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			DecoderProgrammerPanel panel = Panel<DecoderProgrammerPanel>(window, "m_menuDevicesUC_Click", "m_pDevicesUC");
+			Field<CheckBox>(panel, "chkDccRangeLow").Checked = true;
+			ListView list = Field<ListView>(panel, "lvwDCCCVs");
+			Call(panel, "m_void_readDCCCVRange", panel, EventArgs.Empty);
+			PumpUntil(() => list.Items.Count > 0);
+			Click(window, panel, "m_void_cancelDccRequest");
+			Assert.InRange(list.Items.Count, 1, 179);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void ProgrammingTabIsRemembered()
+	{
+		ProgramWindow window = NewWindow();
+		window.Show();
+		try
+		{
+			DecoderProgrammerPanel panel = Panel<DecoderProgrammerPanel>(window, "m_menuDevicesUC_Click", "m_pDevicesUC");
+			TabControl tabs = Field<TabControl>(panel, "tbcByteProgramming");
+			tabs.SelectedIndex = tabs.SelectedIndex == 2 ? 1 : 2;
+			Assert.Equal(tabs.SelectedIndex, Settings.Default.LastDecoderProgrammingTab);
 		}
 		finally { Close(window); }
 	}

@@ -67,19 +67,19 @@ public class ProgramWindowTests : IClassFixture<DeviceFixture>
 		ProgramWindow window = NewWindow();
 		try
 		{
-			Assert.True(Answer<ConsentDialog>(() => Call(window, "m_menuDonateToolStripMenuItem_Click", window, EventArgs.Empty), d => ((Button)d.AcceptButton).PerformClick()));
+			Assert.True(Answer<SoundConsentForm>(() => Call(window, "m_menuDonateToolStripMenuItem_Click", window, EventArgs.Empty), d => ((Button)d.AcceptButton).PerformClick()));
 			Assert.True(Settings.Default.DSGVOConsent);
 		}
 		finally { Close(window); }
 	}
 
 	[Fact]
-	public void AboutOpensTheAboutDialog()
+	public void AboutOpensTheAboutForm()
 	{
 		ProgramWindow window = NewWindow();
 		try
 		{
-			Assert.True(Answer<AboutDialog>(() => Call(window, "m_menuOpenSourceLicensesToolStripMenuItem1_Click", window, EventArgs.Empty), d => d.Close()));
+			Assert.True(Answer<AboutForm>(() => Call(window, "m_menuOpenSourceLicensesToolStripMenuItem1_Click", window, EventArgs.Empty), d => d.Close()));
 		}
 		finally { Close(window); }
 	}

@@ -55,7 +55,7 @@ internal static class Ui
 {
 	public static object Call(object owner, string name, params object[] args)
 	{
-		return owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(owner, args);
+		return owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(owner, args);
 	}
 
 	public static T Field<T>(object owner, string name)
@@ -112,6 +112,25 @@ internal static class Ui
 			{
 				T form = Application.OpenForms.OfType<T>().FirstOrDefault();
 				if (form != null) { seen = true; timer.Stop(); answer(form); }
+			};
+			timer.Start();
+			action();
+		}
+		return seen;
+	}
+
+	/// <summary>
+	/// Runs action while a timer answers the first message box with result.
+	/// </summary>
+	public static bool AnswerBox(Action action, DialogResult result)
+	{
+		bool seen = false;
+		using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+		{
+			timer.Tick += delegate
+			{
+				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+				if (box != null) { seen = true; timer.Stop(); box.DialogResult = result; }
 			};
 			timer.Start();
 			action();
