@@ -1,6 +1,8 @@
 // Stand-in for 001's Transport (the USB-HID link SerialLink drives, VID 0x16D0 / PID 0x0681) over
 // stubs/HidLink.cs. Device attach and detach come from the socket, so the window-message members
 // do nothing here.
+internal delegate void ProjectChangedHandler(object sender, PayloadEventArgs e);
+
 internal sealed class Transport : HidLink
 {
 	public event System.EventHandler Connected;

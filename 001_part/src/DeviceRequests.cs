@@ -20,8 +20,6 @@ namespace ObveZa.Sound
 	}
 }
 
-internal delegate void ProjectChangedHandler(object sender, PayloadEventArgs e);
-
 /// <summary>
 /// A request that serializes its whole body.
 /// </summary>

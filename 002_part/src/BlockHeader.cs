@@ -19,7 +19,7 @@ sealed class BlockHeader : BlockWriter
 		return blockSize;
 	}
 
-	public override int qu(byte[] buffer, int offset)
+	public override int WriteHeader(byte[] buffer, int offset)
 	{
 		buffer[offset++] = 133;
 		buffer[offset++] = 0;

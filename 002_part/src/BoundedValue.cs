@@ -2,6 +2,14 @@ using System;
 
 internal abstract class BoundedValue : EncodingBase
 {
+	protected BoundedValue(bool noReply) : base(noReply)
+	{
+	}
+
+	protected BoundedValue()
+	{
+	}
+
 	public sealed override byte HeaderByte
 	{
 		get

@@ -5,7 +5,7 @@ internal sealed class DefaultConfiguration : PacketChannel
 		// The transport is built with fixed values 5840 and 1666, and listening starts before the
 		// constructor returns.
 		this.transport = new Transport(5840, 1666);
-		this.act = true;
+		this.filterPrimaryPackets = true;
 		this.StartListening();
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Security.Cryptography;
 
 /// <summary>
-/// Derives PBKDF2 bytes with Rfc2898DeriveBytes and switches to ManagedPbkdf2 once the framework
+/// Derives PBKDF2 bytes with Rfc2898DeriveBytes and switches to Pbkdf2DeriveBytes once the framework
 /// class throws.
 /// </summary>
 internal sealed class FallbackDeriveBytes : DeriveBytes
@@ -35,7 +35,7 @@ internal sealed class FallbackDeriveBytes : DeriveBytes
         }
         if (_inner == null)
         {
-            _inner = new ManagedPbkdf2(password, salt, iterations);
+            _inner = new Pbkdf2DeriveBytes(password, salt, iterations);
         }
     }
 
@@ -55,7 +55,7 @@ internal sealed class FallbackDeriveBytes : DeriveBytes
         }
         if (result == null)
         {
-            _inner = new ManagedPbkdf2(_password, _salt, _iterations);
+            _inner = new Pbkdf2DeriveBytes(_password, _salt, _iterations);
             result = _inner.GetBytes(cb);
         }
         return result;

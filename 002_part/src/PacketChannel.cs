@@ -113,9 +113,9 @@ abstract class PacketChannel
 
 	protected virtual void StartListening()
 	{
-		transport.cdv += new EventHandler(OnTransportOpened);
-		transport.cdw += new EventHandler(OnTransportClosed);
-		transport.cdt += new TransportEventHandler(OnPacketReceived);
+		transport.Connected += new EventHandler(OnTransportOpened);
+		transport.Disconnected += new EventHandler(OnTransportClosed);
+		transport.DataReceived += new ProjectChangedHandler(OnPacketReceived);
 
 		Thread worker = new Thread(new ThreadStart(ProcessQueue));
 		worker.Priority = ThreadPriority.Highest;
@@ -154,20 +154,20 @@ abstract class PacketChannel
 			lastResponseByte = payload[1];
 			lastPreviousByte = payload[0];
 
-			if (awaitedPacket != null && payload[1] == awaitedPacket.qu())
+			if (awaitedPacket != null && payload[1] == awaitedPacket.HeaderByte)
 			{
 				if (compatibilityMode && payload[0] == 67 && payload[2] == 16)
 				{
-					awaitedPacket.__n5ca4feb56ea59f1df5a7259c();
+					awaitedPacket.Complete();
 					return;
 				}
 
-				if (!awaitedPacket.afq())
+				if (!awaitedPacket.CompletedSynchronously())
 				{
 					// Copies the n header bytes plus the checksum byte.
 					byte[] response = new byte[(payload[0] & 63) + 1];
 					Array.Copy(payload, 0, response, 0, response.Length);
-					awaitedPacket.qu(response);
+					awaitedPacket.SetResult(response);
 				}
 
 				// Cleared before signalling, so the worker never sees an already answered packet
@@ -202,17 +202,17 @@ abstract class PacketChannel
 
 	public virtual void ProcessMessage(ref Message m)
 	{
-		transport.bib(ref m);
+		transport.ProcessMessage(ref m);
 	}
 
 	public virtual void SetHandle(IntPtr handle)
 	{
-		transport.bib(handle);
+		transport.RegisterHandle(handle);
 	}
 
 	public virtual bool IsTransportOpen()
 	{
-		return transport.cjz();
+		return transport.IsReady();
 	}
 
 	public virtual void WaitForPacket(EncodingBase packet)
@@ -220,8 +220,8 @@ abstract class PacketChannel
 		if (packet == null)
 			throw new ArgumentNullException("packet");
 
-		// Waits responseTimeout × packet.qu() ms, e.g. 100 × 3 = 300.
-		packet.aft().WaitOne(GetResponseTimeout() * packet.qu());
+		// Waits responseTimeout × packet.Priority ms, e.g. 100 × 3 = 300.
+		packet.WaitHandle().WaitOne(GetResponseTimeout() * packet.Priority);
 	}
 
 	void ProcessQueue()
@@ -257,15 +257,15 @@ abstract class PacketChannel
 				if (lastResponseByte.HasValue)
 					deviceId = (byte)(lastResponseByte.Value + 1);
 
-				// Falls back to 64 when bic() is 0; the buffer is one byte shorter, e.g. 63.
-				int packetLength = transport.bic() != 0 ? transport.bic() : 64;
+				// Falls back to 64 when GetPacketSize() is 0; the buffer is one byte shorter, e.g. 63.
+				int packetLength = transport.GetPacketSize() != 0 ? transport.GetPacketSize() : 64;
 				byte[] buffer = new byte[packetLength - 1];
-				packet.qu(buffer, 0);
+				packet.WriteHeader(buffer, 0);
 				buffer[1] = deviceId;
 				AddChecksum(buffer);
-				packet.qu((long)buffer[1]);
+				packet.SetStart((long)buffer[1]);
 
-				if (!packet.afs())
+				if (!packet.IsRetained())
 					awaitedPacket = packet;
 				else
 					awaitedPacket = null;
@@ -273,10 +273,10 @@ abstract class PacketChannel
 				// Reset before sending so a signal left over from the previous packet cannot end
 				// this wait.
 				packetAcknowledged.Reset();
-				transport.bib(buffer);
+				transport.Send(buffer);
 
-				if (!packet.afs())
-					packetAcknowledged.WaitOne(responseTimeout * packet.qu());
+				if (!packet.IsRetained())
+					packetAcknowledged.WaitOne(responseTimeout * packet.Priority);
 			}
 
 			// Clearing stopRequested makes IsActive read false after the worker ends.

@@ -18,19 +18,6 @@ public class PanelTests : IClassFixture<DeviceFixture>
 		this.device = device;
 	}
 
-	static void Idle(ProgramWindow window)
-	{
-		PumpUntil(() => false, 100);
-		PumpUntil(() => !Field<System.ComponentModel.BackgroundWorker>(window, "m_pBackgroundWorker").IsBusy
-			&& Field<List<ProgramWindow.WorkItem>>(window, "RunQueue_List").Count == 0, 20000);
-	}
-
-	static T Panel<T>(ProgramWindow window, string menu, string field)
-	{
-		Call(window, menu, window, EventArgs.Empty);
-		return Field<T>(window, field);
-	}
-
 	static void Set(object owner, string name, decimal value)
 	{
 		Field<NumericUpDown>(owner, name).Value = value;

@@ -60,7 +60,10 @@ internal static class Ui
 
 	public static T Field<T>(object owner, string name)
 	{
-		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
+		Type type = owner.GetType();
+		while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public) == null)
+			type = type.BaseType;
+		return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
 	}
 
 	/// <summary>
@@ -81,6 +84,25 @@ internal static class Ui
 			Application.DoEvents();
 			Thread.Sleep(10);
 		}
+	}
+
+	/// <summary>
+	/// Waits until the window's worker has run every queued job.
+	/// </summary>
+	public static void Idle(ProgramWindow window)
+	{
+		PumpUntil(() => false, 100);
+		PumpUntil(() => !Field<System.ComponentModel.BackgroundWorker>(window, "m_pBackgroundWorker").IsBusy
+			&& Field<List<ProgramWindow.WorkItem>>(window, "RunQueue_List").Count == 0, 20000);
+	}
+
+	/// <summary>
+	/// Opens a panel through its menu handler and returns the window's field holding it.
+	/// </summary>
+	public static T Panel<T>(ProgramWindow window, string menu, string field)
+	{
+		Call(window, menu, window, EventArgs.Empty);
+		return Field<T>(window, field);
 	}
 
 	/// <summary>
@@ -136,5 +158,25 @@ internal static class Ui
 			action();
 		}
 		return seen;
+	}
+
+	/// <summary>
+	/// Runs action while a timer types file into the file dialog it opens and presses Save/Open
+	/// (Mono's FileDialog form: its name box and button).
+	/// </summary>
+	public static void FileDialog(FileDialog dialog, string file, Action action)
+	{
+		using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+		{
+			timer.Tick += delegate
+			{
+				if (!Field<Form>(dialog, "form").Visible) return;
+				timer.Stop();
+				Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+				Field<Button>(dialog, "openSaveButton").PerformClick();
+			};
+			timer.Start();
+			action();
+		}
 	}
 }
