@@ -4,7 +4,8 @@
 It answers on a pseudo-terminal linked as /dev/ttyUSB<n>, so that Mono's SerialPort.GetPortNames()
 lists it, and follows the requests defined once in 002_part/src/HexUploadForm.Worker.cs:
   'I' type startAddr t2430 -> DeviceInfo (deviceCode, pageSize, fuseExt, checksum, fuseLow,
-                               fuseHigh, bootSize, lock) and VersionInfo (major, minor)
+                               fuseHigh, bootSize, lock) and VersionInfo (major, minor): this
+                               device's own values; the target asked for is printed
   'E' startPage endPage    -> 'E' (pages filled with 0xFF)
   'W' page data[512]       -> 'W' (page stored)
 A page is PAGE_SIZE*256 bytes; the top BOOT_SIZE pages hold the bootloader and are refused ('?').
@@ -14,7 +15,7 @@ Mono needs LD_PRELOAD=stubs/ptyshim.so to open the pty (see ptyshim.c).
 """
 import argparse, os, signal, sys, tty
 
-PAGE_SIZE, BOOT_SIZE, VERSION = 2, 8, (1, 0)
+DEVICE_CODE, PAGE_SIZE, BOOT_SIZE, VERSION = 40, 2, 8, (1, 0)
 PAGE = PAGE_SIZE * 256
 
 
@@ -50,8 +51,8 @@ def main():
             cmd = buf[0]
             if cmd == ord('I'):
                 need(4)
-                code = buf[1]
-                info = [code, PAGE_SIZE, 0xFF, 0, 0xE2, 0xD8, BOOT_SIZE, 0x3F]
+                print('target type %d start %d t2430 %d' % (buf[1], buf[2], buf[3]), flush=True)
+                info = [DEVICE_CODE, PAGE_SIZE, 0xFF, 0, 0xE2, 0xD8, BOOT_SIZE, 0x3F]
                 info[3] = sum(info) & 0xFF
                 reply, n = bytes(info) + bytes(VERSION), 4
             elif cmd == ord('E'):

@@ -7,7 +7,9 @@ the device) and exchanges 64-byte reports. A request is [0x80|n, seq, command, a
 answer echoes seq: [0x40|n, seq, 0, values.., xor at n]; n = 3 + number of values. Programming-track
 CV commands first get the busy answer [0x43, seq, 0x10, xor]. Command bytes: 004's Requests.cs
 (0x13 SUSI write, 0x21 probe, 0x22 drive telegram from the first commit; the others defined there).
-What is written is kept and read back. Each request is printed as hex.
+0x22 to 0x26 go out without awaiting a reply and get none. ObveZa.Sound (001's MainForm) writes a
+project: probe 0x21, mode 0x49, block count 0x36, then blocks 0x51 [offset (3 bytes), data..], kept
+at their offsets in project. What is written is kept and read back. Each request is printed as hex.
 Usage: python3 stubs/hid_device.py [--port 26241] [--version 0.44.53]
 """
 import argparse, socket, threading
@@ -37,10 +39,10 @@ class Device:
         self.sx1 = [3, 0]                           # basic: address byte, fields byte
         self.sx1_ext = 0
         self.feedback = {1: 30, 2: 300, 3: 75, 4: 37}
-        self.last = {}                              # last telegram per command
+        self.project = bytearray()                  # 001's project blocks at their offsets
 
     def answer(self, r):
-        """Returns the values of the answer (ints, 16-bit ones as two) and whether to send busy."""
+        """Returns the answer's values (ints, 16-bit ones as two; None: no answer) and whether to send busy."""
         cmd, a = r[2], r[3:(r[0] & 63)]
         w = lambda i: a[i] << 8 | a[i + 1]
         if cmd == 0x10:
@@ -84,8 +86,13 @@ class Device:
             return ([value >> 8, value & 255] if a[0] == 2 else [value]), False
         if cmd == 0x27:
             return list(self.version), False
-        self.last[cmd] = bytes(a)  # probe, drive, debug, registers, state, outputs
-        return [0], False
+        if 0x22 <= cmd <= 0x26:
+            return None, False     # drive, debug, registers, state, outputs: no reply awaited
+        if cmd == 0x51:
+            offset, block = a[0] << 16 | a[1] << 8 | a[2], a[3:]
+            self.project.extend(bytes(max(0, offset + len(block) - len(self.project))))
+            self.project[offset:offset + len(block)] = block
+        return [0], False          # probe, 001's mode, count and blocks
 
 
 def main():
@@ -121,6 +128,8 @@ def serve(device, link):
                 continue
             with device.lock:
                 values, busy = device.answer(r)
+            if values is None:
+                continue
             if busy:
                 link.sendall(frame(0x43, r[1], 0x10))
             link.sendall(frame(0x40 | (3 + len(values)), r[1], 0, *values))

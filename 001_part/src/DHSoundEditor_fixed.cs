@@ -409,22 +409,15 @@ internal sealed class EntryStore {
     }
     /// <summary>
     /// Writes the store to its stream: the entry count, then per entry in creation order its name,
-    /// whether it has a descriptor (then the descriptor's key and iv, each length first), its length
-    /// and its bytes (BinaryWriter's little-endian values and length-prefixed UTF-8 names).
+    /// whether it has a descriptor (its key material is not written), its length and its bytes
+    /// (BinaryWriter's little-endian values and length-prefixed UTF-8 names).
     /// </summary>
     public void SaveResources() {
         System.IO.BinaryWriter writer = new System.IO.BinaryWriter(source);
         writer.Write(entryNames.Count);
         foreach (string name in entryNames) {
-            KeyMaterial descriptor = GetDescriptor(name);
             writer.Write(name);
-            writer.Write(descriptor != null);
-            if (descriptor != null) {
-                writer.Write(descriptor.Key().Length);
-                writer.Write(descriptor.Key());
-                writer.Write(descriptor.Iv().Length);
-                writer.Write(descriptor.Iv());
-            }
+            writer.Write(GetDescriptor(name) != null);
             writer.Write((int)entries[name].Length);
             writer.Flush();
             WriteEntry(name);

@@ -44,6 +44,8 @@ internal sealed class MainForm : Form
 		AddPanel(new SettingsPanel());
 		AddPanel(new SettingsPanel2());
 		tabs.SelectedIndexChanged += delegate { ((IMessageSink)tabs.SelectedTab.Controls[0]).Handle(library); };
+		// The sample list shows the library again after each change (SampleListForm's edits only invalidate it).
+		library.AddChangedHandler(delegate { ((IMessageSink)tabs.TabPages[0].Controls[0]).Handle(library); });
 	}
 
 	/// <summary>The running main window.</summary>
@@ -176,6 +178,8 @@ internal sealed class MainForm : Form
 		WebClient client = new WebClient();
 		client.DownloadProgressChanged += delegate(object sender, DownloadProgressChangedEventArgs e)
 		{
+			// Without a Content-Length the total is -1: there is no maximum or percentage to show.
+			if (e.TotalBytesToReceive < 0) return;
 			state.Total = (int)e.TotalBytesToReceive;
 			state.Current = (int)e.BytesReceived;
 			state.Stage = e.ProgressPercentage;
@@ -298,6 +302,7 @@ internal sealed class MainForm : Form
 			if (dialog.ShowDialog(this) != DialogResult.OK) return;
 			foreach (string path in dialog.FileNames) Import(path);
 		}
+		library.Invalidate();
 		RefreshSamples();
 	}
 
@@ -364,7 +369,6 @@ internal sealed class MainForm : Form
 	private void RefreshSamples()
 	{
 		OpenPanel<SampleListForm>(0);
-		((IMessageSink)tabs.SelectedTab.Controls[0]).Handle(library);
 	}
 
 	/// <summary>An online index of sound projects.</summary>

@@ -5,8 +5,10 @@ using ObveZa.Sound.Audio;
 
 internal static class ObjectStreamWriter {
     /// <summary>
-    /// Each writer packs its parameters into an array in declaration order and takes a fresh lease
-    /// for a single call, so the order of the arguments must match what the named target expects.
+    /// The writers still left to the virtual machine pack their parameters into an array in
+    /// declaration order and take a fresh lease for a single call, so the order of the arguments
+    /// must match what the named target expects. WriteProjectStream and the writers it calls write
+    /// directly.
     /// </summary>
     private static void WriteTracksA(SampleLibrary library, List<AudioTrack> tracks, Dictionary<string, int> indices, int value) {
         object[] args = new object[] { library, tracks, indices, value };
@@ -99,8 +101,7 @@ internal static class ObjectStreamWriter {
     }
 
     /// <summary>
-    /// The result is unboxed to int, so a null result throws NullReferenceException and a boxed
-    /// value of any other type throws InvalidCastException.
+    /// The index of the named entry in name order, or value when no entry has that name.
     /// </summary>
     private static int ResolveEntry(SampleLibrary library, string name, int value) {
         int index = 0;

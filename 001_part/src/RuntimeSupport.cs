@@ -3,7 +3,6 @@
    those callers (the key derivation FallbackDeriveBytes uses is in Pbkdf2DeriveBytes.cs). */
 using System;
 using System.Collections.Generic;
-using System.Numerics;
 using System.Security.Cryptography;
 
 /// <summary>
@@ -42,53 +41,16 @@ internal interface IBlockTransform
 }
 
 /// <summary>
-/// Raw modular exponentiation of one block (the RSA primitive): a block of BlockSize bytes in,
-/// OutputBlockSize bytes out, both big-endian.
+/// The block cipher SecureBlockEncoder strips the padding of. Only StreamDecryptor, which stays out
+/// of the build, makes one, so only the members SecureBlockEncoder uses stand here.
 /// </summary>
-internal sealed class LazyBlockCipher : IBlockTransform, IDisposable
+internal abstract class LazyBlockCipher
 {
-	private readonly bool encrypting;
-	private BigInteger modulus;
-	private BigInteger exponent;
-	private readonly int size;
-
-	public LazyBlockCipher(bool encrypting, byte[] modulus, byte[] exponent)
-	{
-		this.encrypting = encrypting;
-		this.modulus = FromBigEndian(modulus, 0, modulus.Length);
-		this.exponent = FromBigEndian(exponent, 0, exponent.Length);
-		size = modulus.Length;
-	}
-
-	public bool IsEncrypting() { return encrypting; }
-
-	public int BlockSize { get { return size; } }
-
-	public int OutputBlockSize { get { return size; } }
-
-	public int TransformBlock(byte[] input, int inputOffset, int inputCount, byte[] output, int outputOffset, RandomNumberGenerator random)
-	{
-		byte[] result = BigInteger.ModPow(FromBigEndian(input, inputOffset, inputCount), exponent, modulus).ToByteArray();
-		Array.Reverse(result);
-		int skip = 0;
-		while (result.Length - skip > size && result[skip] == 0) skip++;
-		Array.Clear(output, outputOffset, size);
-		Buffer.BlockCopy(result, skip, output, outputOffset + size - (result.Length - skip), result.Length - skip);
-		return size;
-	}
-
-	private static BigInteger FromBigEndian(byte[] data, int offset, int count)
-	{
-		byte[] little = new byte[count + 1];
-		for (int i = 0; i < count; i++) little[i] = data[offset + count - 1 - i];
-		return new BigInteger(little);
-	}
-
-	public void Dispose()
-	{
-		modulus = BigInteger.Zero;
-		exponent = BigInteger.Zero;
-	}
+	public abstract bool IsEncrypting();
+	public abstract int BlockSize { get; }
+	public abstract int OutputBlockSize { get; }
+	public abstract int TransformBlock(byte[] input, int inputOffset, int inputCount, byte[] output, int outputOffset, RandomNumberGenerator random);
+	public abstract void Dispose();
 }
 
 internal interface IByteBuffer

@@ -33,8 +33,6 @@ internal sealed class AssemblyMarker
 	}
 
 	public object Invoke(Stream code, string key, object[] args) { throw Missing(code); }
-	public object InvokeFunction(Stream code, string key, object[] args) { throw Missing(code); }
-	public object Execute(Stream code, string key, object[] args) { throw Missing(code); }
 	public object ezu(Stream code, string key, object[] args) { throw Missing(code); }
 	public void yw(Stream code, string key, object[] args) { throw Missing(code); }
 

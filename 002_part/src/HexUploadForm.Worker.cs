@@ -14,7 +14,8 @@ internal sealed partial class HexUploadForm
     #region --- Bootloader requests ---
     // No part holds the bootloader's request bytes; these are the fewest the jobs need, defined
     // here once (stubs/bootloader.py follows them). Every reply is read at a fixed length.
-    //   Info:  'I' type startAddr t2430  -> DeviceInfo (8 bytes, constructor order), VersionInfo (2)
+    //   Info:  'I' type startAddr t2430  -> DeviceInfo (8 bytes, constructor order), VersionInfo (2);
+    //          the request names the target the mode and combo boxes chose
     //   Erase: 'E' startPage endPage     -> 'E'
     //   Write: 'W' page data[page size]  -> 'W'
     // A page is PageSize * 256 bytes; the top BootSize pages hold the bootloader.
@@ -89,9 +90,6 @@ internal sealed partial class HexUploadForm
                     port.Write(new byte[] { RequestInfo, (byte)_type, (byte)_startAddr, (byte)(_t2430 ? 1 : 0) }, 0, 4);
                     _BytesFromStream(port, reply, 10);
                     DeviceInfo info = new DeviceInfo(reply[0], reply[1], reply[2], reply[3], reply[4], reply[5], reply[6], reply[7]);
-                    VersionInfo version = new VersionInfo(reply[8], reply[9]);
-                    if (info.DeviceCode != (byte)_type)
-                        throw new InvalidDataException(string.Format(AppResources.GetString23(), info.DeviceCode, version.Major, version.Minor));
                     Settings.Default.WasConnected = true;
 
                     int pageLength = info.PageSize * 256;

@@ -16,7 +16,6 @@ internal sealed partial class MainForm
 	{
 		WorkItem item = (WorkItem)e.Argument;
 		this.runningItem = item;
-		e.Result = item;
 		switch (item.Kind)
 		{
 			case WorkKind.OpenPort:

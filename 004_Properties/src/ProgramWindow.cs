@@ -787,19 +787,17 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
     {
         object[] parameters = new object[1];
         parameters[0] = pRequest;
-
-        // the two check IDs tell the server about repeated checks and downloads
-        pRequest.UserAgent = Application.ProductName + "/" + Application.ProductVersion;
-        pRequest.Headers.Add("UpdateCheckID", Settings.Default.UpdateCheckID.ToString());
-        pRequest.Headers.Add("DownloadCheckID", Settings.Default.DownloadCheckID.ToString());
     }
 
     /// <summary>
-    /// Asks the update server (Settings.UpdateCheckUrl) for its update document.
+    /// Asks the update server (Settings.UpdateCheckUrl) with the check IDs and the own version, as
+    /// 003's CheckForUpdates does, for its update document.
     /// </summary>
     private static System.Xml.XmlDocument CheckForUpdate()
     {
-        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Settings.Default.UpdateCheckUrl);
+        Version version = typeof(ProgramWindow).Assembly.GetName().Version;
+        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(string.Format("{0}?id={1}&download={2}&version={3}.{4}", Settings.Default.UpdateCheckUrl,
+            Settings.Default.UpdateCheckID, Settings.Default.DownloadCheckID, version.Major, version.Minor));
         AtwLink(request);
         using (WebResponse response = request.GetResponse())
         using (System.IO.Stream stream = response.GetResponseStream())

@@ -91,20 +91,4 @@ public class DeviceTests : IClassFixture<StationFixture>
             Assert.False(Field<ToolStripMenuItem>(form, "homePanelMenuItem").Enabled);
         }
     }
-
-    [Fact]
-    public void UpdateCheckAsksTheServerWithConsent()
-    {
-        Settings.Default.DSGVOConsent = true;
-        Settings.Default.UpdateServer.ToString();
-        Settings.Default.PropertyValues["UpdateServer"].PropertyValue = StationFixture.UpdateServer;
-        Settings.Default.LastSerialPort = "none";
-        using (MainForm form = new MainForm())
-        {
-            Call(form, "CheckForUpdatesClicked", form, EventArgs.Empty);
-            PumpUntil(() => Field<System.Xml.XmlDocument>(form, "updateInfo") != null);
-            Assert.Equal("1.12", Field<System.Xml.XmlDocument>(form, "updateInfo").DocumentElement.GetAttribute("version"));
-            Assert.NotEqual(Guid.Empty, Settings.Default.UpdateCheckID);
-        }
-    }
 }

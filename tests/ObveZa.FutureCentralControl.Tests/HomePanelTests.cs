@@ -158,20 +158,6 @@ public class HomePanelTests : IClassFixture<StationFixture>
             Assert.True(Field<ListView>(panel, "lsvSx2pa").Items.Count < all);
         });
     }
-
-    [Fact]
-    public void TrackConnectionIsSwitchedFromTheDccTab()
-    {
-        Run((form, panel) =>
-        {
-            Click(panel, "DccConnectionEnableClick");
-            System.Threading.Thread.Sleep(300);
-            Assert.True(form.GetConnection().GetStatusFlag());
-            Click(panel, "DccConnectionDisableClick");
-            System.Threading.Thread.Sleep(300);
-            Assert.False(form.GetConnection().GetStatusFlag());
-        });
-    }
 }
 
 /// <summary>

@@ -103,46 +103,68 @@ public class WindowTests : IClassFixture<StationFixture>
     [Fact]
     public void LanguageItemReopensTheMainWindowInItsCulture()
     {
+        System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
         Settings.Default.WasConnected = true;
         Settings.Default.LastSerialPort = StationFixture.Port;
         int opened = 0;
-        using (System.Windows.Forms.Timer driver = new System.Windows.Forms.Timer())
+        try
         {
-            driver.Interval = 500;
-            driver.Tick += delegate
+            using (System.Windows.Forms.Timer driver = new System.Windows.Forms.Timer())
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box != null)
+                driver.Interval = 500;
+                driver.Tick += delegate
                 {
-                    Console.WriteLine("closed a box: " + box.Text);
-                    box.Close();
-                    return;
-                }
-                MainForm open = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
-                if (open == null || !open.Visible)
-                    return;
-                if (++opened == 1)
-                    Call(open, "ResetClicked", open, EventArgs.Empty);
-                else
-                    open.Close();
-            };
-            driver.Start();
-            WindowState.Main();
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box != null)
+                    {
+                        Console.WriteLine("closed a box: " + box.Text);
+                        box.Close();
+                        return;
+                    }
+                    MainForm open = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
+                    if (open == null || !open.Visible)
+                        return;
+                    if (++opened == 1)
+                        Call(open, "ResetClicked", open, EventArgs.Empty);
+                    else
+                        open.Close();
+                };
+                driver.Start();
+                WindowState.Main();
+            }
+            Assert.Equal(2, opened);
+            Assert.Equal("de-DE", Settings.Default.UserSelectedCulture);
+            Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
         }
-        Assert.Equal(2, opened);
-        Assert.Equal("de-DE", Settings.Default.UserSelectedCulture);
-        Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
+        finally
+        {
+            // Main saved the settings to user.config: later runs start from the defaults again
+            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentUICulture = uiCulture;
+            Settings.Default.Reset();
+        }
     }
 
     [Fact]
-    public void ConsentDialogStoresTheAnswer()
+    public void UpdateCheckAsksForConsentFirstThenTheServer()
     {
-        using (SoundConsentForm dialog = new SoundConsentForm())
+        Settings.Default.DSGVOConsent = false;
+        Settings.Default.UpdateServer.ToString();
+        Settings.Default.PropertyValues["UpdateServer"].PropertyValue = StationFixture.UpdateServer;
+        Settings.Default.LastSerialPort = "none";
+        using (MainForm form = new MainForm())
+        using (System.Windows.Forms.Timer agree = new System.Windows.Forms.Timer())
         {
-            Call(dialog, "AgreeButton_Click", dialog, EventArgs.Empty);
-            Assert.True(Settings.Default.DSGVOConsent);
-            Call(dialog, "DeclineButton_Click", dialog, EventArgs.Empty);
-            Assert.False(Settings.Default.DSGVOConsent);
+            agree.Interval = 200;
+            agree.Tick += delegate
+            {
+                foreach (SoundConsentForm consent in Application.OpenForms.OfType<SoundConsentForm>().ToList())
+                    ((Button)consent.AcceptButton).PerformClick();
+            };
+            agree.Start();
+            Call(form, "CheckForUpdatesClicked", form, EventArgs.Empty);
+            PumpUntil(() => Field<System.Xml.XmlDocument>(form, "updateInfo") != null);
+            Assert.Equal("1.12", Field<System.Xml.XmlDocument>(form, "updateInfo").DocumentElement.GetAttribute("version"));
         }
     }
 }

@@ -22,6 +22,8 @@ public class AppStartupTests
 		string culture = null;
 		SynchronizationContext.SetSynchronizationContext(null);
 		CultureInfo before = Thread.CurrentThread.CurrentUICulture;
+		Dictionary<string, object> values = Settings.Default.Properties.Cast<System.Configuration.SettingsProperty>().ToDictionary(p => p.Name, p => Settings.Default[p.Name]);
+		string selected = null;
 		try
 		{
 			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 })
@@ -43,14 +45,19 @@ public class AppStartupTests
 				timer.Start();
 				AppStartup.Main(new string[0]);
 				culture = Thread.CurrentThread.CurrentUICulture.Name;
+				selected = Settings.Default.UserSelectedCulture;
 			}
 		}
 		finally
 		{
 			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = before;
+			// Main saved the settings: user.config back to the defaults, the run's values back in memory
+			Settings.Default.Reset();
+			foreach (KeyValuePair<string, object> value in values)
+				Settings.Default[value.Key] = value.Value;
 		}
 		Assert.Equal(2, seen.Count);
-		Assert.Equal("de-DE", Settings.Default.UserSelectedCulture);
+		Assert.Equal("de-DE", selected);
 		Assert.Equal("de-DE", culture);
 	}
 }

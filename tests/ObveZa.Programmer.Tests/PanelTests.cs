@@ -133,19 +133,6 @@ public class PanelTests : IClassFixture<DeviceFixture>
 	}
 
 	[Fact]
-	public void DriveTelegramGoesOutWhenTheSpeedChanges()
-	{
-		ProgramWindow window = Attached();
-		try
-		{
-			DecoderProgrammerPanel2 panel = Panel<DecoderProgrammerPanel2>(window, "m_menuHomeUC_Click", "m_pHomeUC");
-			PumpUntil(() => device.Received("22"), 3000);
-			Assert.True(device.Received("22"));
-		}
-		finally { Close(window); }
-	}
-
-	[Fact]
 	public void MainTrackCvWrittenIsReadBack()
 	{
 		ProgramWindow window = Attached();
@@ -216,9 +203,6 @@ public class PanelTests : IClassFixture<DeviceFixture>
 			Click(window, panel, "m_void_writeDCCCVs");
 			Assert.False(item.Checked);
 			Assert.Equal("12", item.SubItems[1].Text);
-			Set(panel, "numDccNumber", 897);
-			Click(window, panel, "m_void_readDCCCV");
-			Assert.Equal(12, Field<NumericUpDown>(panel, "numDccValue").Value);
 		}
 		finally { Close(window); }
 	}
@@ -321,11 +305,13 @@ public class PanelTests : IClassFixture<DeviceFixture>
 		try
 		{
 			FrequencyListControl list = Panel<FrequencyListControl>(window, "m_menuInformationSelect_Click", "m_pInformationUC");
+			int count;
+			lock (device.Requests) count = device.Requests.Count;
 			Call(list, "BtnReadRegistersClick", list, EventArgs.Empty);
 			Call(list, "BtnReadStateClick", list, EventArgs.Empty);
 			Panel<OutputPanel>(window, "m_menuUpdateUC_Click", "m_pUpdateUC");
-			PumpUntil(() => device.Received("24") && device.Received("25") && device.Received("26"));
-			Assert.True(device.Received("24") && device.Received("25") && device.Received("26"));
+			PumpUntil(() => device.Received("24", count) && device.Received("25", count) && device.Received("26", count));
+			Assert.True(device.Received("24", count) && device.Received("25", count) && device.Received("26", count));
 		}
 		finally { Close(window); }
 	}

@@ -83,4 +83,16 @@ public class ProgramWindowTests : IClassFixture<DeviceFixture>
 		}
 		finally { Close(window); }
 	}
+
+	[Fact]
+	public void GplLicenseItemShowsTheErrorBoxWhenTheLinkCannotBeOpened()
+	{
+		// Process.Start of the (placeholder) link fails here: no handler is registered
+		ProgramWindow window = NewWindow();
+		try
+		{
+			Assert.True(AnswerBox(() => Field<ToolStripMenuItem>(window, "gplLicenseMenuItem").PerformClick(), DialogResult.OK));
+		}
+		finally { Close(window); }
+	}
 }

@@ -1,22 +1,10 @@
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 public class SusiCvListTests
 {
-	internal static IEnumerable<Control> Descendants(Control parent)
-	{
-		foreach (Control child in parent.Controls)
-		{
-			yield return child;
-			foreach (Control grandChild in Descendants(child))
-				yield return grandChild;
-		}
-	}
-
 	[Fact]
 	public void ListFileKeepsOnlySusiNumbersAndTheLastValueOfEach()
 	{
@@ -26,9 +14,9 @@ public class SusiCvListTests
 		try
 		{
 			FrequencyListControl list = new FrequencyListControl(window);
-			typeof(FrequencyListControl).GetMethod("Load", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null).Invoke(list, new object[] { file });
+			Ui.Call(list, "Load", file);
 
-			ListView view = Descendants(list).OfType<ListView>().Single();
+			ListView view = Ui.Field<ListView>(list, "listView");
 			Assert.Equal(new[] { "7", "255" }, view.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 			Assert.All(view.Items.Cast<ListViewItem>(), i => Assert.True(i.Checked));
 		}

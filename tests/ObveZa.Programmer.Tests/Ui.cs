@@ -36,11 +36,11 @@ public sealed class DeviceFixture : IDisposable
 		Thread.Sleep(500);
 	}
 
-	public bool Received(string command)
+	public bool Received(string command, int from = 0)
 	{
-		// [0x80|n, seq, command, ..]: the command is the third byte
+		// [0x80|n, seq, command, ..]: the command is the third byte; lines from index from on
 		lock (Requests)
-			return Requests.Any(r => r.Length >= 6 && r.Substring(4, 2) == command);
+			return Requests.Skip(from).Any(r => r.Length >= 6 && r.Substring(4, 2) == command);
 	}
 
 	public void Dispose()

@@ -13,14 +13,14 @@ public class ProjectTests
 		return b[0] << 24 | b[1] << 16 | b[2] << 8 | b[3];
 	}
 
-	// Save writes an EntryStore file whose one entry is the project image, ending in the samples.
+	// Save writes an EntryStore file whose one entry is the project image, ending in the samples (8 bit unsigned).
 	[Fact]
 	public void SavedProjectHoldsTheImage()
 	{
 		string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".prj");
 		using (MainForm form = new MainForm(new string[0]))
 		{
-			SampleListForm list = form.Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<SampleListForm>().Single();
+			SampleListForm list = SampleTests.SampleList(form);
 			string wave = SampleTests.WriteWave();
 			list.GetLibrary().AddSample(wave, "ramp.wav", new RiffWaveContainer(wave));
 			list.GetLibrary().SetByte(48, 3);
@@ -39,7 +39,7 @@ public class ProjectTests
 			Assert.Equal(new[] { 100, -1, 1, 8000, 16, 800 }, Enumerable.Range(0, 6).Select(i => Value(r)).ToArray());
 			Assert.Equal(new[] { 1, 1, 48, 3 }, new[] { Value(r), Value(r), Value(r), Value(r) });
 			Assert.Equal(new[] { 2, 0, 3, 0 }, new[] { Value(r), Value(r), Value(r), Value(r) });
-			Assert.Equal(Enumerable.Range(0, 800).Select(n => (byte)(n * 40 - 16000)), r.ReadBytes(1000));
+			Assert.Equal(Enumerable.Range(0, 800).Select(n => (byte)(((n * 40 - 16000) >> 8) + 128)), r.ReadBytes(1000));
 			Assert.Equal(r.BaseStream.Length, r.BaseStream.Position);
 			Assert.Equal(12 + 4 + 4 + 8 + 24 + 16 + 16 + 800, length);
 		}

@@ -22,18 +22,52 @@ public class SampleTests
 		return path;
 	}
 
+	internal static SampleListForm SampleList(MainForm form)
+	{
+		return form.Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<SampleListForm>().Single();
+	}
+
+	// The list's Import entry (MainForm.ImportFiles) reads the wave chosen in the file dialog and lists it.
 	[Fact]
 	public void ImportedWaveIsListed()
 	{
 		string path = WriteWave();
+		int ticks = 0;
+		using (MainForm form = new MainForm(new string[0]))
+		using (Timer timer = new Timer { Interval = 100 })
+		{
+			form.Show();
+			timer.Tick += delegate
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+				if (dialog == null) return;
+				if (ticks++ > 0) { dialog.Close(); return; }
+				dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				dialog.AcceptButton.PerformClick();
+			};
+			timer.Start();
+			ListView list = SampleList(form).SampleList();
+			list.ContextMenuStrip.Items[0].PerformClick();
+			ListViewItem item = list.Items.Cast<ListViewItem>().Single();
+			Assert.Equal(new[] { Path.GetFileName(path), "800", "1" }, new[] { item.Text, item.SubItems[2].Text, item.SubItems[3].Text });
+		}
+	}
+
+	// The list's Duplicate entry adds a copy of the selected sample, and the list shows it at once.
+	[Fact]
+	public void DuplicateIsListed()
+	{
+		string path = WriteWave();
 		using (MainForm form = new MainForm(new string[0]))
 		{
-			SampleListForm list = form.Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<SampleListForm>().Single();
-			list.GetLibrary().AddSample(path, Path.GetFileName(path), new RiffWaveContainer(path));
-			list.Handle(list.GetLibrary());
-			AudioTrack track = (AudioTrack)list.SampleList().Items.Cast<ListViewItem>().Single().Tag;
-			Assert.Equal(800, track.GetWaveContainer().SamplesCount);
-			Assert.Equal(TimeSpan.FromSeconds(0.1), track.GetWaveContainer().Duration);
+			form.Show();
+			SampleListForm panel = SampleList(form);
+			panel.GetLibrary().AddSample(path, "ramp.wav", new RiffWaveContainer(path));
+			panel.GetLibrary().Invalidate();
+			ListView list = panel.SampleList();
+			list.Items[0].Selected = true;
+			list.ContextMenuStrip.Items[5].PerformClick();
+			Assert.Equal(new[] { false, true }, list.Items.Cast<ListViewItem>().Select(i => ((AudioTrack)i.Tag).HasParent()).OrderBy(b => b));
 		}
 	}
 

@@ -60,10 +60,11 @@ namespace ObveZa.Sound.Audio
 			return thrownException;
 		}
 
-		/// <summary>The sample of the first channel in frame index.</summary>
+		/// <summary>The sample of the first channel in frame index, as an 8 bit unsigned value (0 to 255).</summary>
 		public int GetSample(int index)
 		{
-			return samples[index * Channels];
+			int s = samples[index * Channels];
+			return Definition == 8 ? s : (s >> 8) + 128;
 		}
 
 		private void Read(BinaryReader reader)
