@@ -283,7 +283,13 @@ internal sealed class SerialDevice : IDisposable
 		try
 		{
 			while (count < reply.Length)
-				count += port.Read(reply, count, reply.Length - count);
+			{
+				int read = port.Read(reply, count, reply.Length - count);
+				// a hung-up port reads 0 at once, without a timeout: the port is gone
+				if (read == 0)
+					throw new System.IO.IOException();
+				count += read;
+			}
 		}
 		catch (TimeoutException)
 		{

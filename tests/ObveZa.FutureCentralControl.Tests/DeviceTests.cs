@@ -92,3 +92,29 @@ public class DeviceTests : IClassFixture<StationFixture>
         }
     }
 }
+
+/// <summary>
+/// Stops its stand-in, so it has a fixture of its own.
+/// </summary>
+public class LostStationTests : IClassFixture<StationFixture>
+{
+    readonly StationFixture station;
+
+    public LostStationTests(StationFixture station) { this.station = station; }
+
+    [Fact]
+    public void StoppedStationIsDroppedAndTheDeviceMenusDisabled()
+    {
+        using (MainForm form = Connected())
+        {
+            Assert.NotNull(form.GetConnection());
+            // the stand-in stops answering, so that it goes away while a reply is awaited
+            System.Diagnostics.Process.Start("kill", "-STOP " + Field<System.Diagnostics.Process>(station, "station").Id).WaitForExit();
+            Thread.Sleep(300);
+            station.Dispose();
+            PumpUntil(() => form.GetConnection() == null && !Field<ToolStripMenuItem>(form, "homePanelMenuItem").Enabled);
+            Assert.Null(form.GetConnection());
+            Assert.False(Field<ToolStripMenuItem>(form, "homePanelMenuItem").Enabled);
+        }
+    }
+}
