@@ -44,8 +44,8 @@ internal sealed class MainForm : Form
 		AddPanel(new SettingsPanel());
 		AddPanel(new SettingsPanel2());
 		tabs.SelectedIndexChanged += delegate { ((IMessageSink)tabs.SelectedTab.Controls[0]).Handle(library); };
-		// The sample list shows the library again after each change (SampleListForm's edits only invalidate it).
-		library.AddChangedHandler(delegate { ((IMessageSink)tabs.TabPages[0].Controls[0]).Handle(library); });
+		// The panel in view shows the library again after each change (its edits only invalidate it).
+		library.AddChangedHandler(delegate { ((IMessageSink)tabs.SelectedTab.Controls[0]).Handle(library); });
 	}
 
 	/// <summary>The running main window.</summary>
@@ -286,6 +286,7 @@ internal sealed class MainForm : Form
 		{
 			link.Stop();
 			link.Transport.Close();
+			if (player != null) player.Stop();
 		}
 		base.Dispose(disposing);
 	}

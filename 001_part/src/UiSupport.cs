@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 /// <summary>
@@ -30,7 +31,7 @@ internal class FileListView : ListView
 }
 
 /// <summary>
-/// One integer setting of the library under Key, edited as text beside its caption.
+/// The list of the library under Key (GetDependencies), edited as text beside its caption, its items split by ','.
 /// </summary>
 internal sealed class TextCell : UserControl
 {
@@ -66,17 +67,18 @@ internal sealed class TextCell : UserControl
 		set
 		{
 			library = value;
-			int number;
-			box.Text = library != null && Key != null && library.GetIntSettings().TryGetValue(Key, out number) ? number.ToString() : string.Empty;
+			List<string> items;
+			box.Text = library != null && Key != null && library.GetDependencies().TryGetValue(Key, out items) ? string.Join(",", items) : string.Empty;
 		}
 	}
 
 	private void OnTextChanged(object sender, EventArgs e)
 	{
-		int number;
-		if (library != null && Key != null && int.TryParse(box.Text, out number))
+		if (library != null && Key != null)
 		{
-			library.GetIntSettings()[Key] = number;
+			if (box.Text.Length == 0) library.GetDependencies().Remove(Key);
+			else library.GetDependencies()[Key] = new List<string>(box.Text.Split(','));
+			library.RebuildNameList();
 			library.Invalidate();
 		}
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -69,6 +70,27 @@ public class SampleTests
 			list.ContextMenuStrip.Items[5].PerformClick();
 			Assert.Equal(new[] { false, true }, list.Items.Cast<ListViewItem>().Select(i => ((AudioTrack)i.Tag).HasParent()).OrderBy(b => b));
 		}
+	}
+
+	// A sample played looped (Shift+Space in the list) stops with the window: its loop (busy on this host) takes no more CPU time.
+	[Fact]
+	public void LoopedSampleStopsWithTheWindow()
+	{
+		string path = WriteWave();
+		using (MainForm form = new MainForm(new string[0]))
+		{
+			form.Show();
+			SampleListForm panel = SampleList(form);
+			panel.GetLibrary().AddSample(path, "ramp.wav", new RiffWaveContainer(path));
+			panel.GetLibrary().Invalidate();
+			panel.SampleList().Items[0].Selected = true;
+			form.SetPlayLoopState(true);
+			System.Threading.Thread.Sleep(300);
+		}
+		System.Threading.Thread.Sleep(300);
+		TimeSpan cpu = Process.GetCurrentProcess().TotalProcessorTime;
+		System.Threading.Thread.Sleep(1000);
+		Assert.True(Process.GetCurrentProcess().TotalProcessorTime - cpu < TimeSpan.FromMilliseconds(500));
 	}
 
 	[Fact]

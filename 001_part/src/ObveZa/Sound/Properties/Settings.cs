@@ -18,6 +18,14 @@ namespace ObveZa.Sound.Properties
 			}
 		}
 
+		// Mono saves a string setting that was not read in this run as empty: each value is set again first.
+		public override void Save()
+		{
+			foreach (SettingsProperty property in Properties)
+				this[property.Name] = this[property.Name];
+			base.Save();
+		}
+
 		[UserScopedSetting]
 		[DebuggerNonUserCode]
 		[DefaultSettingValue("False")]
