@@ -36,7 +36,7 @@ class Device:
         self.cvs = {1: 3, 17: 192, 18: 0, 29: 14}  # programming track and SUSI CVs
         self.main = {}                              # (format, address, cv) on the main track
         self.sx2 = {1: 3, 2: 0, 3: 0}
-        self.sx1 = [3, 0]                           # basic: address byte, fields byte
+        self.sx1 = [3, 101]                         # basic: address byte, fields byte (5, 4, 2, as the panel starts)
         self.sx1_ext = 0
         self.feedback = {1: 30, 2: 300, 3: 75, 4: 37}
         self.project = bytearray()                  # 001's project blocks at their offsets

@@ -44,7 +44,7 @@ static class AppStartup
 	{
 		switch (mode)
 		{
-			case ExitMode.Maximized: Settings.Default.UserSelectedCulture = "en-EN"; selectedCulture = new System.Globalization.CultureInfo("en-EN"); break;
+			case ExitMode.Maximized: Settings.Default.UserSelectedCulture = "en-EN"; selectedCulture = new System.Globalization.CultureInfo("en"); break;
 			case ExitMode.LTCSI: Settings.Default.UserSelectedCulture = "de-DE"; selectedCulture = new System.Globalization.CultureInfo("de-DE"); break;
 		}
 

@@ -355,10 +355,15 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         else
         {
             WorkItem task = (WorkItem)e.Result;
+            UpdateUpdateStatus(StatusKind.StatusIconOK, string.Empty);
             switch (task.Kind)
             {
                 case TaskKind.Task_AutoCheckForUpdate_Async:
                     m_pXMLDocument = (System.Xml.XmlDocument)task.Document;
+                    // as 003's check: a newer version the server names is shown with its message
+                    System.Xml.XmlElement update = m_pXMLDocument.DocumentElement;
+                    if (update.HasAttribute("version") && new Version(update.GetAttribute("version")) > new Version(typeof(ProgramWindow).Assembly.GetName().Version.ToString(2)))
+                        UpdateUpdateStatus(StatusKind.StatusIconOK, "{0} {1}", update.InnerText, update.GetAttribute("version"));
                     break;
                 case TaskKind.Task_EnterQueuedProgrammerIfExists:
                     deviceInfo = (Version2)task.Document;
@@ -370,7 +375,6 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
                     m_pDevicesUC.ApplySx2paReadResult();
                     break;
             }
-            UpdateUpdateStatus(StatusKind.StatusIconOK, string.Empty);
         }
 
         // the next queued job
@@ -660,12 +664,17 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
 
     #region Method: SG_FormClosed
     /// <summary>
-    /// The transport is stopped on close so it receives no further work after the window is gone.
+    /// The transport is stopped on close so it receives no further work after the window is gone;
+    /// the closed window takes no more state changes of the device, and its link is closed.
     /// </summary>
     private void SG_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
     {
         if (nativeHook != null)
+        {
             nativeHook.Stop();
+            nativeHook.RemoveStateChanged(OnDeviceStateChanged);
+            nativeHook.port.Close();
+        }
     }
     #endregion
 

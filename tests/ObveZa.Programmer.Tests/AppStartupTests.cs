@@ -16,6 +16,24 @@ public class AppStartupTests
 	[Fact]
 	public void LanguageItemReopensTheWindowInThatLanguage()
 	{
+		Assert.Equal(new[] { "2", "de-DE", "de-DE" }, RunLanguageItem("m_menuInformationUC_Click"));
+	}
+
+	/// <summary>
+	/// The English item: the window reopens in the culture "en" (Mono knows no "en-EN"), the setting keeps "en-EN".
+	/// </summary>
+	[Fact]
+	public void EnglishItemReopensTheWindowInEnglish()
+	{
+		Assert.Equal(new[] { "2", "en-EN", "en" }, RunLanguageItem("m_menuExitToolStripMenuItem_Click"));
+	}
+
+	/// <summary>
+	/// Runs Main, clicks the language item in the first window and closes the second: the windows
+	/// seen, the setting and the culture after Main.
+	/// </summary>
+	static string[] RunLanguageItem(string item)
+	{
 		// Main runs as in the program: with no synchronization context of xunit's that the
 		// windows' Transports would take
 		List<ProgramWindow> seen = new List<ProgramWindow>();
@@ -35,7 +53,7 @@ public class AppStartupTests
 						return;
 					seen.Add(window);
 					if (seen.Count == 1)
-						Call(window, "m_menuInformationUC_Click", window, EventArgs.Empty);
+						Call(window, item, window, EventArgs.Empty);
 					else
 					{
 						timer.Stop();
@@ -56,8 +74,6 @@ public class AppStartupTests
 			foreach (KeyValuePair<string, object> value in values)
 				Settings.Default[value.Key] = value.Value;
 		}
-		Assert.Equal(2, seen.Count);
-		Assert.Equal("de-DE", selected);
-		Assert.Equal("de-DE", culture);
+		return new[] { seen.Count.ToString(), selected, culture };
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObveZa.Programmer.Properties;
 using Xunit;
@@ -56,6 +57,40 @@ public class ProgramWindowTests : IClassFixture<DeviceFixture>
 			Call(window, "m_UC_Main_Load", window, EventArgs.Empty);
 			PumpUntil(() => Field<System.Xml.XmlDocument>(window, "m_pXMLDocument") != null, 10000);
 			Assert.Equal("1.12", Field<System.Xml.XmlDocument>(window, "m_pXMLDocument").DocumentElement.GetAttribute("version"));
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void UpdateCheckShowsTheServersNewerVersion()
+	{
+		// the stand-in server offers 1.12 against the program's 1.0
+		Settings.Default.DSGVOConsent = true;
+		Settings.Default["UpdateCheckUrl"] = DeviceFixture.UpdateServer;
+		ProgramWindow window = NewWindow();
+		try
+		{
+			Call(window, "m_UC_Main_Load", window, EventArgs.Empty);
+			PumpUntil(() => Field<System.Xml.XmlDocument>(window, "m_pXMLDocument") != null, 10000);
+			Assert.Equal("update 1.12 1.12", Field<ToolStripStatusLabel>(window, "menuStatusLabel").Text);
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
+	public void ClosedWindowTakesNoDeviceStateChangeAndClosesItsLink()
+	{
+		// as the German item closes it; a state change then comes on a pool thread, as from a
+		// Transport made with no window's synchronization context (AppStartup's first window)
+		ProgramWindow window = Attached();
+		try
+		{
+			window.Close();
+			PumpUntil(() => !window.nativeHook.IsReady(), 2000);
+			Assert.False(window.nativeHook.IsReady());
+			Task change = Task.Run(() => Call(window.nativeHook, "OnStateChanged", (object)false));
+			PumpUntil(() => change.IsCompleted);
+			Assert.Null(change.Exception);
 		}
 		finally { Close(window); }
 	}
