@@ -47,7 +47,7 @@ public class ProgramWindowTests : IClassFixture<DeviceFixture>
 	}
 
 	[Fact]
-	public void UpdateCheckWithConsentFetchesTheServersDocument()
+	public void UpdateCheckWithConsentFetchesAndShowsTheServersNewerVersion()
 	{
 		Settings.Default.DSGVOConsent = true;
 		Settings.Default["UpdateCheckUrl"] = DeviceFixture.UpdateServer;
@@ -57,21 +57,7 @@ public class ProgramWindowTests : IClassFixture<DeviceFixture>
 			Call(window, "m_UC_Main_Load", window, EventArgs.Empty);
 			PumpUntil(() => Field<System.Xml.XmlDocument>(window, "m_pXMLDocument") != null, 10000);
 			Assert.Equal("1.12", Field<System.Xml.XmlDocument>(window, "m_pXMLDocument").DocumentElement.GetAttribute("version"));
-		}
-		finally { Close(window); }
-	}
-
-	[Fact]
-	public void UpdateCheckShowsTheServersNewerVersion()
-	{
-		// the stand-in server offers 1.12 against the program's 1.0
-		Settings.Default.DSGVOConsent = true;
-		Settings.Default["UpdateCheckUrl"] = DeviceFixture.UpdateServer;
-		ProgramWindow window = NewWindow();
-		try
-		{
-			Call(window, "m_UC_Main_Load", window, EventArgs.Empty);
-			PumpUntil(() => Field<System.Xml.XmlDocument>(window, "m_pXMLDocument") != null, 10000);
+			// 1.12 is newer than the program's 1.0: the status bar says so with the server's message and version
 			Assert.Equal("update 1.12 1.12", Field<ToolStripStatusLabel>(window, "menuStatusLabel").Text);
 		}
 		finally { Close(window); }

@@ -54,19 +54,26 @@ public class SampleTests
 		}
 	}
 
+	// A shown MainForm whose sample list holds one sample, selected.
+	static MainForm WithSelectedSample()
+	{
+		string path = WriteWave();
+		MainForm form = new MainForm(new string[0]);
+		form.Show();
+		SampleListForm panel = SampleList(form);
+		panel.GetLibrary().AddSample(path, "ramp.wav", new RiffWaveContainer(path));
+		panel.GetLibrary().Invalidate();
+		panel.SampleList().Items[0].Selected = true;
+		return form;
+	}
+
 	// The list's Duplicate entry adds a copy of the selected sample, and the list shows it at once.
 	[Fact]
 	public void DuplicateIsListed()
 	{
-		string path = WriteWave();
-		using (MainForm form = new MainForm(new string[0]))
+		using (MainForm form = WithSelectedSample())
 		{
-			form.Show();
-			SampleListForm panel = SampleList(form);
-			panel.GetLibrary().AddSample(path, "ramp.wav", new RiffWaveContainer(path));
-			panel.GetLibrary().Invalidate();
-			ListView list = panel.SampleList();
-			list.Items[0].Selected = true;
+			ListView list = SampleList(form).SampleList();
 			list.ContextMenuStrip.Items[5].PerformClick();
 			Assert.Equal(new[] { false, true }, list.Items.Cast<ListViewItem>().Select(i => ((AudioTrack)i.Tag).HasParent()).OrderBy(b => b));
 		}
@@ -76,14 +83,8 @@ public class SampleTests
 	[Fact]
 	public void LoopedSampleStopsWithTheWindow()
 	{
-		string path = WriteWave();
-		using (MainForm form = new MainForm(new string[0]))
+		using (MainForm form = WithSelectedSample())
 		{
-			form.Show();
-			SampleListForm panel = SampleList(form);
-			panel.GetLibrary().AddSample(path, "ramp.wav", new RiffWaveContainer(path));
-			panel.GetLibrary().Invalidate();
-			panel.SampleList().Items[0].Selected = true;
 			form.SetPlayLoopState(true);
 			System.Threading.Thread.Sleep(300);
 		}
