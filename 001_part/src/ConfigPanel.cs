@@ -304,12 +304,13 @@ sealed class ConfigPanel : UserControl, IMessageSink
         int loc = -1;
         // D3 and D4 may be on together and only clear D1 and D2. D1 and D2 each clear the other
         // three D boxes. The A, B and C pairs each clear their partner.
+        updating = true;
         if (cb.Tag == optionA1Boxes)
         {
             loc = IndexOf(optionA1Boxes, cb);
-            // Unchecking a box that was checked raises this handler again for that box. The inner
-            // call writes an in-between byte, but this call recomputes from every box afterwards,
-            // so the last write matches what is shown.
+            // Unchecking a box that was checked raises this handler again for that box, which
+            // returns at once because updating is set. This call recomputes from every box
+            // afterwards, so the last write matches what is shown.
             optionA2Boxes[loc].Checked = false;
         }
         else if (cb.Tag == optionA2Boxes)
@@ -363,6 +364,7 @@ sealed class ConfigPanel : UserControl, IMessageSink
             optionD4Boxes[loc].Checked = false;
             optionD1Boxes[loc].Checked = false;
         }
+        updating = false;
         // The four groups are packed as one mixed-radix byte: A adds 0, 1 or 2; B adds 0, 3 or 6;
         // C adds 0, 9 or 18; D adds 0 (none), 27 (D1), 54 (D2), 81 (D3), 108 (D4) or 135 (D3 and
         // D4). For example, A2 + C1 + D4 gives 2 + 9 + 108 = 119, and the largest sum is 2 + 6 +
@@ -414,6 +416,10 @@ sealed class ConfigPanel : UserControl, IMessageSink
         }
         // Rows 0 to 7 map to bytes 145 to 152 and row 8 maps to byte 157. This must match the
         // LoadOptionRow calls in RefreshView, since bytes 153 and 156 hold flags.
+        if (library == null)
+        {
+            return;
+        }
         if (loc < 8)
         {
             library.SetByte(145 + loc, v);
@@ -448,7 +454,10 @@ sealed class ConfigPanel : UserControl, IMessageSink
         }
         // Runs even while updating so the up-down's enabled state follows the box during
         // RefreshView.
-        nud.Enabled = cb.Checked && cb.Enabled;
+        if (nud != null)
+        {
+            nud.Enabled = cb.Checked && cb.Enabled;
+        }
     }
 
     private void OnValueCheckBoxEnabledChanged(object sender, EventArgs e)

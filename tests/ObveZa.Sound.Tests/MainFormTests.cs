@@ -46,6 +46,24 @@ public class MainFormTests
 		}
 	}
 
+	// ConfigPanel: ticking A1 while its partner A2 is ticked clears A2 only; row 1 (byte 145) stores A1 = 1.
+	[Fact]
+	public void OptionBoxClearsOnlyItsPartner()
+	{
+		using (MainForm form = new MainForm(new string[0]))
+		{
+			form.Show();
+			form.OpenPanel<ConfigPanel>(0);
+			ConfigPanel panel = Panel<ConfigPanel>(form);
+			CheckBox a1 = (CheckBox)panel.Controls.Find("das", true).Single();
+			CheckBox a2 = (CheckBox)panel.Controls.Find("dar", true).Single();
+			a2.Checked = true;
+			a1.Checked = true;
+			Assert.Equal(new[] { true, false }, new[] { a1.Checked, a2.Checked });
+			Assert.Equal(1, panel.Library.GetByteOrDefault(145));
+		}
+	}
+
 	// SettingsPanel2's host cell edits the behaviour list: typed on level 2, Create level carries it to level 1.
 	[Fact]
 	public void HostListTypedOnLevel2IsCarriedToLevel1()
