@@ -127,7 +127,7 @@ internal sealed class SerialLink {
         packet[packet[0] & 63] = checksum;
     }
     private void OnDataReceived(object sender, PayloadEventArgs e) {
-        if (VerifyChecksum(e.GetPayload()) && (!lastSequence.HasValue || e.GetPayload()[1] != lastSequence.Value) || lastHeader.HasValue && e.GetPayload()[0] != lastHeader.Value) {
+        if (VerifyChecksum(e.GetPayload()) && ((!lastSequence.HasValue || e.GetPayload()[1] != lastSequence.Value) || lastHeader.HasValue && e.GetPayload()[0] != lastHeader.Value)) {
             // The sequence and header of the last packet taken are kept so that a repeated copy of
             // the same packet is skipped.
             lastSequence = new System.Nullable<byte>(e.GetPayload()[1]);
