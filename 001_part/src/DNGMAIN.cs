@@ -211,7 +211,10 @@ sealed class FallbackDeriveBytes : DeriveBytes
         }
         if (result == null)
         {
-            inner = new Pbkdf2DeriveBytes(password, salt, iterations);
+            if (!(inner is Pbkdf2DeriveBytes))
+            {
+                inner = new Pbkdf2DeriveBytes(password, salt, iterations);
+            }
             result = inner.GetBytes(count);
         }
         return result;
