@@ -320,6 +320,7 @@ internal sealed class DeviceSettingsPanel : System.Windows.Forms.UserControl, IM
 			library.GetIntSettings()[StringTable.wy(126212515)] = nonInterpolatingProcessing.Checked ? 1 : 0;
 			library.Invalidate();
 		}
+		nonInterpolateResampling.Enabled = nonInterpolatingProcessing.Checked;
 	}
 
 	private void SliderValueChanged(object sender, System.EventArgs e) {
