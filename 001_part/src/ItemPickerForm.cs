@@ -65,6 +65,12 @@ internal sealed class ItemPickerForm : Form {
         this.Close();
     }
 
+    private void OnItemChecked(object sender, ItemCheckedEventArgs e) {
+        _suppressToggle = true;
+        selectAllCheckBox.Checked = fileListView.Items.Count > 0 && fileListView.CheckedItems.Count == fileListView.Items.Count;
+        _suppressToggle = false;
+    }
+
     private void OnSelectAllChanged(object sender, EventArgs e) {
         if(!_suppressToggle) {
             // This is true whenever not every item is checked, including when none are, so every
@@ -160,7 +166,7 @@ internal sealed class ItemPickerForm : Form {
         this.fileListView.SmallImageList = this.iconImageList;
         this.fileListView.UseCompatibleStateImageBehavior = false;
         this.fileListView.View = System.Windows.Forms.View.List;
-        this.fileListView.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.OnAccept);
+        this.fileListView.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.OnItemChecked);
         // 
         // iconImageList
         // 
