@@ -447,6 +447,7 @@ sealed class SampleLibrary {
         }
         foreach (string name in derived)entries.Remove(name);
         entries.Remove(entry.GetName());
+        this.RebuildNameList();
     }
     /// <summary>
     /// Renames a sample and updates the references to it

@@ -79,6 +79,18 @@ public class SampleTests
 		}
 	}
 
+	// The list's Delete entry also takes the sample out of the names the pickers offer.
+	[Fact]
+	public void DeletedSampleLeavesTheNameList()
+	{
+		using (MainForm form = WithSelectedSample())
+		{
+			SampleListForm panel = SampleList(form);
+			panel.SampleList().ContextMenuStrip.Items[1].PerformClick();
+			Assert.Empty(panel.GetLibrary().GetAllNames());
+		}
+	}
+
 	// A sample played looped (Shift+Space in the list) stops with the window: its loop (busy on this host) takes no more CPU time.
 	[Fact]
 	public void LoopedSampleStopsWithTheWindow()
