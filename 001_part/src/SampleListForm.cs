@@ -350,7 +350,10 @@ internal sealed class SampleListForm : CaptionControl, IMessageSink
 			}
 			// The usage percentage is dataLength over GetBlockSize()/8 MiB. With block size 64 the
 			// divisor is 8,388,608, so 4,194,304 bytes shows 50.
-			summaryLabel.Text = string.Format(StringTable.wy(126208869), duration.TotalSeconds, (float)dataLength / (float)(library.GetBlockSize() / 8 * 1024 * 1024) * 100f);
+			if (library != null)
+			{
+				summaryLabel.Text = string.Format(StringTable.wy(126208869), duration.TotalSeconds, (float)dataLength / (float)(library.GetBlockSize() / 8 * 1024 * 1024) * 100f);
+			}
 		}
 		finally
 		{
