@@ -425,7 +425,7 @@ internal sealed class SettingsPanel : UserControl, IMessageSink
 				}
 				byte value = library.GetByteOrDefault(29);
 				radioButtonFixedQTC1.Checked = (value & 32) == 0;
-				numericFixedQTC1.Value = library.GetByteOrDefault(1) & 127;
+				numericFixedQTC1.Value = Math.Max(numericFixedQTC1.Minimum, library.GetByteOrDefault(1) & 127);
 				radioButtonFixedQTC2.Checked = (value & 32) != 0;
 				// Reverses the split in numericFixedQTC2_ValueChanged. The mask 63 drops the two
 				// forced bits, so 0xE7 and 0x0F read back as 0x27 << 8 | 0x0F = 9999.

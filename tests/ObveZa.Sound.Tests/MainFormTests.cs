@@ -64,6 +64,20 @@ public class MainFormTests
 		}
 	}
 
+	// SettingsPanel loads register 1 = 128 (in its range 1-255), whose low seven bits 0 lie below the fixed QTC box's minimum 1.
+	[Fact]
+	public void SettingsPanelLoadsRegister1Of128()
+	{
+		using (MainForm form = new MainForm(new string[0]))
+		{
+			form.Show();
+			SettingsPanel panel = Panel<SettingsPanel>(form);
+			panel.Library.SetByte(1, 128);
+			form.OpenPanel<SettingsPanel>(0);
+			Assert.Equal(128, panel.Library.GetByteOrDefault(1));
+		}
+	}
+
 	// SettingsPanel2's host cell edits the behaviour list: typed on level 2, Create level carries it to level 1.
 	[Fact]
 	public void HostListTypedOnLevel2IsCarriedToLevel1()
