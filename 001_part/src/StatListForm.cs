@@ -502,11 +502,11 @@ internal sealed class StatListForm : CaptionControl, IMessageSink
                         // CVs 113–116, and 125–128 while CV 137 bit 4 is set, hold one bit per
                         // output. For outputs 1–8 the bit tested is output - 1, e.g. output 3
                         // tests mask 4.
+                        int soundCv = cv;
                         if (output <= 8)
                         {
                             // cv is reused from here on. The special-function rows further down
-                            // format whatever CV was assigned last, so reordering these blocks
-                            // changes what those rows show.
+                            // use soundCv, the sound CV saved before this block.
                             cv = 113;
                             int mask = this.library.GetByteOrDefault(cv);
                             if ((mask & 1 << output - 1) != 0)
@@ -650,7 +650,7 @@ internal sealed class StatListForm : CaptionControl, IMessageSink
                             this.listView.Items.Add(new ListViewItem(new string[]
                             {
                                 AppIcons.SpecialFunction1Text(),
-                                this.FormatCv(cv, key, output),
+                                this.FormatCv(soundCv, key, output),
                                 string.Empty,
                                 this.FormatKey(key, output),
                                 string.Empty
@@ -661,7 +661,7 @@ internal sealed class StatListForm : CaptionControl, IMessageSink
                             this.listView.Items.Add(new ListViewItem(new string[]
                             {
                                 AppIcons.SpecialFunction2Text(),
-                                this.FormatCv(cv, key, output),
+                                this.FormatCv(soundCv, key, output),
                                 string.Empty,
                                 this.FormatKey(key, output),
                                 string.Empty
