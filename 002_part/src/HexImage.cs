@@ -139,7 +139,7 @@ internal sealed class HexImage
                         checksum += Convert.ToByte(high, 16);
                         string low = ReadHexPair(stream);
                         checksum += Convert.ToByte(low, 16);
-                        baseAddress = Convert.ToUInt16(high + low, 16) << 3;
+                        baseAddress = Convert.ToUInt16(high + low, 16) << 4;
                         if (count != 2 || offset != 0 || (baseAddress & 7) != 0)
                         {
                             throw new InvalidDataException();
