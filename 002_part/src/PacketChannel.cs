@@ -107,8 +107,11 @@ abstract class PacketChannel
 
 	public virtual void Stop()
 	{
-		stopRequested = true;
-		dataAvailable.Set();
+		lock (queueLock)
+		{
+			stopRequested = true;
+			dataAvailable.Set();
+		}
 	}
 
 	protected virtual void StartListening()
@@ -243,7 +246,8 @@ abstract class PacketChannel
 						packet = null;
 						// Reset under queueLock, right after finding the queue empty; Stop sets
 						// the event to end this wait.
-						dataAvailable.Reset();
+						if (!stopRequested)
+							dataAvailable.Reset();
 					}
 				}
 
