@@ -58,12 +58,15 @@ internal sealed class PrefixedCodec : ChainedCipher
     {
         int remaining = count.HasValue ? count.Value : buffer.Length - offset;
         int read;
-        // Stops at the first zero-length read without throwing, leaving the rest of the buffer
-        // zero.
+        // Stops at the first zero-length read and throws if the requested bytes are not all read.
         while ((read = source.jk(buffer, offset, remaining)) > 0)
         {
             offset += read;
             remaining -= read;
+        }
+        if (remaining > 0)
+        {
+            throw new EndOfStreamException();
         }
     }
 }
