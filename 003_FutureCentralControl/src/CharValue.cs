@@ -63,7 +63,7 @@ internal sealed class CharValue : Variant
 			SetChar((char)(uint)((NativeIntValue)newChildAndSetMyValues).GetValue());
 			break;
 		case 7:
-			SetChar(System.Convert.ToChar(((DecimalVariant)newChildAndSetMyValues).GetValue()));
+			SetChar((char)((DecimalVariant)newChildAndSetMyValues).GetValue());
 			break;
 		case 18:
 			SetChar((char)((SByteVariant)newChildAndSetMyValues).GetValue());
