@@ -1017,9 +1017,9 @@ internal sealed partial class HomePanel : UserControl
                     string[] parts = reader.ReadLine().Split(';');
                     int parameter;
                     byte value;
-                    // The same rule applies here for parameters 1 to 999, and a repeated parameter
-                    // keeps the last value.
-                    if (int.TryParse(parts[0], out parameter) && parameter >= 1 && parameter <= 999 && byte.TryParse(parts[1], out value))
+                    // The same rule applies here for parameters 1 up to the maximum of the
+                    // parameter field, and a repeated parameter keeps the last value.
+                    if (int.TryParse(parts[0], out parameter) && parameter >= 1 && parameter <= nudSx2paParameter.Maximum && byte.TryParse(parts[1], out value))
                     {
                         ListViewItem entry;
                         if (sx2paItems.TryGetValue(parameter, out entry))

@@ -183,4 +183,19 @@ public class ListFileTests
         }
         File.Delete(path);
     }
+
+    [Fact]
+    public void Sx2ListFileKeepsTheHighRangeParameters()
+    {
+        string path = Path.GetTempFileName();
+        File.WriteAllText(path, "1;3\n1000;5\n1024;7\n");
+        using (MainForm form = new MainForm())
+        using (HomePanel panel = new HomePanel(form))
+        {
+            Call(panel, "LoadSx2paFile", path);
+
+            Assert.Equal(3, Field<ListView>(panel, "lsvSx2pa").Items.Count);
+        }
+        File.Delete(path);
+    }
 }
