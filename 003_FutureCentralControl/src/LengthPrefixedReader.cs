@@ -31,8 +31,7 @@ internal sealed class LengthPrefixedReader : FrameCodec
 	}
 
 	/// <summary>
-	/// Stops when Read returns 0, so a short stream leaves the rest of the buffer zeroed without an
-	/// error.
+	/// Stops when Read returns 0, and throws if the stream ended before the buffer was filled.
 	/// </summary>
 	private static void ReadFully(SeekableStream stream, byte[] buffer, int offset, System.Nullable<int> count)
 	{
@@ -43,6 +42,10 @@ internal sealed class LengthPrefixedReader : FrameCodec
 		{
 			offset += num2;
 			num -= num2;
+		}
+		if (num > 0)
+		{
+			throw new System.IO.EndOfStreamException();
 		}
 	}
 }
