@@ -41,9 +41,8 @@ internal sealed class NativeIntValue : Variant
                 SetValue(((NativeIntValue)source).GetValue());
                 break;
             case 23:
-                // Truncates to 32 bits before widening, so high bits of the 64-bit value are
-                // dropped, e.g. 0x1_0000_0001 becomes 1.
-                SetValue((UIntPtr)(uint)((Int64Variant)source).bnd());
+                // Reinterprets the 64-bit value as unsigned, keeping all of its bits.
+                SetValue((UIntPtr)(ulong)((Int64Variant)source).bnd());
                 break;
             case 15:
                 SetValue((UIntPtr)(ulong)((IntValue)source).GetValue());
