@@ -122,7 +122,7 @@ internal sealed partial class DecoderConfigForm : Form
         }
 
         // The byte cast keeps only the low eight bits, so 300 becomes 44.
-        PageFlagsForm edit = new PageFlagsForm(mainForm, (byte)SpinBase.Value);
+        PageFlagsForm edit = new PageFlagsForm(mainForm, (byte)(int)SpinBase.Value);
         edit.Show();
         edit.BringToFront();
         edit.Focus();

@@ -85,6 +85,20 @@ public class WindowTests : IClassFixture<StationFixture>
     }
 
     [Fact]
+    public void Sx1AddressAbove255OpensTheLocoWindowOnItsLowEightBits()
+    {
+        using (MainForm form = Connected())
+        {
+            DecoderConfigForm dialog = new DecoderConfigForm(form);
+            Field<ComboBox>(dialog, "ComboBoxProtocol").SelectedIndex = 0;
+            Field<NumericUpDown>(dialog, "SpinBase").Value = 300;
+            Call(dialog, "Btn_OK_Click", dialog, EventArgs.Empty);
+            using (PageFlagsForm loco = Opened<PageFlagsForm>())
+                Assert.Equal("44", Field<TextBox>(loco, "pageTextBox").Text);
+        }
+    }
+
+    [Fact]
     public void LogWindowShowsTheRequestsSent()
     {
         using (MainForm form = Connected())
