@@ -262,7 +262,7 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
                 address = reply & 127; numAddress.Value = address;
             }
         }
-        else if ((reply & 49152) == 32768 && (reply & 16383) != 0)
+        else if ((reply & 49152) == 32768 && (reply & 16383) != 0 && (reply & 16383) <= numAddress.Maximum)
         {
             if (System.Windows.Forms.MessageBox.Show(this, string.Format(Resources2.ResourceText03(), (reply & 16383)), System.Windows.Forms.Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) 
                 == System.Windows.Forms.DialogResult.Yes)

@@ -225,6 +225,26 @@ public class PanelTests : IClassFixture<DeviceFixture>
 	}
 
 	[Fact]
+	public void LongLocoAddressAboveTheAddressFieldIsNotTakenOver()
+	{
+		ProgramWindow window = Attached();
+		try
+		{
+			DecoderProgrammerPanel devices = Panel<DecoderProgrammerPanel>(window, "m_menuDevicesUC_Click", "m_pDevicesUC");
+			Set(devices, "numDccLongAddress", 10000);
+			Field<RadioButton>(devices, "rdoDccLongAddress").Checked = true;
+			Click(window, devices, "m_void_writeDccAddress");
+			DecoderProgrammerPanel2 panel = Panel<DecoderProgrammerPanel2>(window, "m_menuHomeUC_Click", "m_pHomeUC");
+			decimal before = Field<NumericUpDown>(panel, "numAddress").Value;
+			// numAddress ends at 9999: the reply is refused, not taken over past the maximum
+			Assert.True(AnswerBox(() => Click(window, panel, "OnReadAddressClick"), DialogResult.Yes));
+			Assert.Equal(before, Field<NumericUpDown>(panel, "numAddress").Value);
+			Assert.Equal(before, Field<int>(panel, "address"));
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
 	public void OlderFirmwareLosesTheExtendedFormatsAndReadings()
 	{
 		ProgramWindow window = NewWindow();
