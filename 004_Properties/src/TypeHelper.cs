@@ -91,7 +91,7 @@ internal static class TypeHelper
 
 		while (true)
 		{
-			if (stack.EndsWith(")", StringComparison.Ordinal))
+			if (stack.EndsWith("&", StringComparison.Ordinal))
 			{
 				modifiers.Push(new TypeModifier()
 				{
@@ -100,7 +100,7 @@ internal static class TypeHelper
 
 				stack = stack.Substring(0, stack.Length - 1);
 			}
-			else if (stack.EndsWith(")*", StringComparison.Ordinal))
+			else if (stack.EndsWith("*", StringComparison.Ordinal))
 			{
 				modifiers.Push(new TypeModifier()
 				{
