@@ -3,7 +3,7 @@ using System.IO;
 
 internal static class Ascii85Codec
 {
-	private static readonly uint[] digitWeights;
+	private static readonly uint[] digitWeights = new uint[] { 52200625U, 614125U, 7225U, 85U, 1U };
 
 	public static byte[] DecodeAscii85(string text)
 	{
