@@ -55,7 +55,10 @@ internal sealed class FallbackDeriveBytes : DeriveBytes
         }
         if (result == null)
         {
-            _inner = new Pbkdf2DeriveBytes(_password, _salt, _iterations);
+            if (!(_inner is Pbkdf2DeriveBytes))
+            {
+                _inner = new Pbkdf2DeriveBytes(_password, _salt, _iterations);
+            }
             result = _inner.GetBytes(cb);
         }
         return result;
