@@ -100,10 +100,12 @@ internal sealed class SerialLink {
         return packet[packet[0] & 63] == checksum;
     }
     public void Stop() {
-        stopping = true;
-        // Wakes the worker if it is blocked on an empty queue, so it sees the stopping flag and
-        // can exit.
-        requestQueued.Set();
+        lock (queueLock) {
+            stopping = true;
+            // Wakes the worker if it is blocked on an empty queue, so it sees the stopping flag and
+            // can exit.
+            requestQueued.Set();
+        }
     }
     private void Initialize() {
         Transport.Connected += new System.EventHandler(OnConnected);
@@ -205,7 +207,7 @@ internal sealed class SerialLink {
                         request = null;
                         // The reset happens under the lock, in the same pass that saw the queue
                         // empty. The worker then blocks until the event is set again.
-                        requestQueued.Reset();
+                        if (!stopping) requestQueued.Reset();
                     }
                 }
                 if (request != null) {

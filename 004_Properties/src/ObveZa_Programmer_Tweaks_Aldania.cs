@@ -182,8 +182,11 @@ internal sealed class Transport
 	}
 	public void Stop()
 	{
-		stopRequested=true;
-		queueEvent.Set();
+		lock(queueLock)
+		{
+			stopRequested=true;
+			queueEvent.Set();
+		}
 	}
 	private void Start()
 	{
@@ -301,7 +304,10 @@ internal sealed class Transport
 					else
 					{
 						request=null;
-						queueEvent.Reset();
+						if(!stopRequested)
+						{
+							queueEvent.Reset();
+						}
 					}
 				}
 				if(request!=null)
