@@ -208,7 +208,7 @@ internal sealed class Transport
 	}
 	private void OnPayloadReceived(object sender,PayloadEventArgs e)
 	{
-		if(IsChecksumValid(e.GetPayload())&&(!lastSequence.HasValue||e.GetPayload()[1]!=lastSequence.Value)||lastHeader.HasValue&&e.GetPayload()[0]!=lastHeader.Value)
+		if(IsChecksumValid(e.GetPayload())&&((!lastSequence.HasValue||e.GetPayload()[1]!=lastSequence.Value)||lastHeader.HasValue&&e.GetPayload()[0]!=lastHeader.Value))
 		{
 			lastSequence=e.GetPayload()[1];
 			lastHeader=e.GetPayload()[0];
