@@ -101,7 +101,7 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
 
         // Older devices lose every format from index 7 on. This is why the stored format index is
         // checked against the reduced item count further down.
-        if (!IsVersionAtLeast(0, 40, 117, owner.deviceInfo.nx, owner.deviceInfo.ny, owner.deviceInfo.nw))
+        if (!IsVersionAtLeast(0, 40, 117, owner.deviceInfo.FirmwareMajor, owner.deviceInfo.FirmwareMinor, owner.deviceInfo.FirmwareBuild))
         {
             for (int index = cboFormat.Items.Count - 1; index >= 7; index--)
             {
@@ -116,7 +116,7 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
 
         // Without the third and fourth readings, the group is shrunk and those readings are never
         // polled.
-        if (!IsVersionAtLeast(0, 44, 53, owner.deviceInfo.nx, owner.deviceInfo.ny, owner.deviceInfo.nw))
+        if (!IsVersionAtLeast(0, 44, 53, owner.deviceInfo.FirmwareMajor, owner.deviceInfo.FirmwareMinor, owner.deviceInfo.FirmwareBuild))
         {
             lblThirdValue.Visible = txtThirdValue.Visible = false;
             lblFourthValue.Visible = txtFourthValue.Visible = false;

@@ -59,14 +59,14 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         public readonly byte Part3;
         public readonly byte Part4;
         // firmware version: major, minor, build
-        public readonly byte nx;
-        public readonly byte ny;
-        public readonly byte nw;
+        public readonly byte FirmwareMajor;
+        public readonly byte FirmwareMinor;
+        public readonly byte FirmwareBuild;
         public Version2 (byte Major, byte Minor, byte Build)
         {
-            nx = Major;
-            ny = Minor;
-            nw = Build;
+            FirmwareMajor = Major;
+            FirmwareMinor = Minor;
+            FirmwareBuild = Build;
         }
         public Version2 (byte VendorB0, byte VendorB1, byte DeviceB0, byte DeviceB1)
         {

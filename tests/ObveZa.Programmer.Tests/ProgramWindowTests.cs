@@ -24,7 +24,7 @@ public class ProgramWindowTests : IClassFixture<DeviceFixture>
 		try
 		{
 			Assert.True(window.nativeHook.IsConnected());
-			Assert.Equal(new byte[] { 0, 44, 53 }, new[] { window.deviceInfo.nx, window.deviceInfo.ny, window.deviceInfo.nw });
+			Assert.Equal(new byte[] { 0, 44, 53 }, new[] { window.deviceInfo.FirmwareMajor, window.deviceInfo.FirmwareMinor, window.deviceInfo.FirmwareBuild });
 		}
 		finally { Close(window); }
 	}
