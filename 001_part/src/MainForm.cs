@@ -330,7 +330,7 @@ internal sealed class MainForm : Form
 	/// <summary>Sets the volume level of the selected samples.</summary>
 	public void ChangeLevel()
 	{
-		using (hz dialog = new hz(library, selectedItems))
+		using (BatchVolumeForm dialog = new BatchVolumeForm(library, selectedItems))
 		{
 			if (dialog.ShowDialog(this) != DialogResult.OK) return;
 		}

@@ -130,7 +130,7 @@ internal sealed class SampleListForm : CaptionControl, IMessageSink
 			ListViewItem item = listView.SelectedItems[i];
 			tracks[i] = (AudioTrack)item.Tag;
 		}
-		hz dialog = new hz(library, tracks);
+		BatchVolumeForm dialog = new BatchVolumeForm(library, tracks);
 		if (dialog.ShowDialog(this) == DialogResult.OK)
 		{
 			changed = true;
@@ -179,7 +179,7 @@ internal sealed class SampleListForm : CaptionControl, IMessageSink
 			// Only the first selected item is edited. The menu entry is enabled only for exactly
 			// one selection.
 			AudioTrack track = (AudioTrack)listView.Items[listView.SelectedIndices[0]].Tag;
-			ex dialog = new ex(library, track);
+			TrackPropertiesForm dialog = new TrackPropertiesForm(library, track);
 			if (dialog.ShowDialog(this) == DialogResult.OK)
 			{
 				changed = true;

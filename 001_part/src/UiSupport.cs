@@ -87,12 +87,12 @@ internal sealed class TextCell : UserControl
 /// <summary>
 /// Batch edit of the selected tracks: one volume for all.
 /// </summary>
-internal sealed class hz : Form
+internal sealed class BatchVolumeForm : Form
 {
 	private readonly NumericUpDown volume = new NumericUpDown { Maximum = 200, Dock = DockStyle.Top };
 	private readonly AudioTrack[] tracks;
 
-	public hz(SampleLibrary library, AudioTrack[] tracks)
+	public BatchVolumeForm(SampleLibrary library, AudioTrack[] tracks)
 	{
 		this.tracks = tracks;
 		volume.Value = tracks.Length > 0 ? tracks[0].GetVolume() : 100;
@@ -109,14 +109,14 @@ internal sealed class hz : Form
 /// <summary>
 /// Properties of one track: its name and volume.
 /// </summary>
-internal sealed class ex : Form
+internal sealed class TrackPropertiesForm : Form
 {
 	private readonly TextBox name = new TextBox { Dock = DockStyle.Top };
 	private readonly NumericUpDown volume = new NumericUpDown { Maximum = 200, Dock = DockStyle.Top };
 	private readonly SampleLibrary library;
 	private readonly AudioTrack track;
 
-	public ex(SampleLibrary library, AudioTrack track)
+	public TrackPropertiesForm(SampleLibrary library, AudioTrack track)
 	{
 		this.library = library;
 		this.track = track;
@@ -142,7 +142,7 @@ internal sealed class ex : Form
 }
 
 /// <summary>
-/// The plain layout hz and ex share: the edit on top, OK and Cancel below.
+/// The plain layout BatchVolumeForm and TrackPropertiesForm share: the edit on top, OK and Cancel below.
 /// </summary>
 internal static class TrackDialog
 {
