@@ -7,9 +7,9 @@ using System;
 /// <summary>
 /// SX1 basic settings read: 0x83, 0xC8, 0, 0, 0 (ColorCommand writes them with 0xC9).
 /// </summary>
-internal sealed class fw : BoundedCommand
+internal sealed class ReadDecoderSettingsCommand : BoundedCommand
 {
-	public fw(bool isSynchronous) : base(isSynchronous) { }
+	public ReadDecoderSettingsCommand(bool isSynchronous) : base(isSynchronous) { }
 
 	public override int WriteTo(byte[] buffer, int offset)
 	{
@@ -25,9 +25,9 @@ internal sealed class fw : BoundedCommand
 /// <summary>
 /// SX1 extended options read: 0x83, 0xCE, 0x80, 0, 0 (CodeSegment writes them with 0xCF).
 /// </summary>
-internal sealed class be : BoundedCommand
+internal sealed class ReadDecoderOptionsCommand : BoundedCommand
 {
-	public be(bool isSynchronous) : base(isSynchronous) { }
+	public ReadDecoderOptionsCommand(bool isSynchronous) : base(isSynchronous) { }
 
 	public override int WriteTo(byte[] buffer, int offset)
 	{
@@ -71,53 +71,53 @@ internal abstract class NumberedCommand : BoundedCommand
 /// <summary>
 /// DCC CV read, programming track (sub 0xD0).
 /// </summary>
-internal sealed class gl : NumberedCommand
+internal sealed class ReadDccCvCommand : NumberedCommand
 {
-	public gl(int cv, bool isSynchronous) : base(208, cv, 0, isSynchronous) { }
-	public int bnh() { return number; }
+	public ReadDccCvCommand(int cv, bool isSynchronous) : base(208, cv, 0, isSynchronous) { }
+	public int GetCv() { return number; }
 }
 
 /// <summary>
 /// DCC CV write, programming track (sub 0xD1).
 /// </summary>
-internal sealed class ho : NumberedCommand
+internal sealed class WriteDccCvCommand : NumberedCommand
 {
-	public ho(int cv, byte value, bool isSynchronous) : base(209, cv, value, isSynchronous) { }
-	public int buo() { return number; }
-	public byte chy() { return value; }
+	public WriteDccCvCommand(int cv, byte value, bool isSynchronous) : base(209, cv, value, isSynchronous) { }
+	public int GetCv() { return number; }
+	public byte GetValue() { return value; }
 }
 
 /// <summary>
 /// SX2 parameter read (sub 0xD2).
 /// </summary>
-internal sealed class ia : NumberedCommand
+internal sealed class ReadSx2ParameterCommand : NumberedCommand
 {
-	public ia(int parameter, bool isSynchronous) : base(210, parameter, 0, isSynchronous) { }
-	public int cbb() { return number; }
+	public ReadSx2ParameterCommand(int parameter, bool isSynchronous) : base(210, parameter, 0, isSynchronous) { }
+	public int GetParameter() { return number; }
 }
 
 /// <summary>
 /// SX2 parameter write (sub 0xD3).
 /// </summary>
-internal sealed class bg : NumberedCommand
+internal sealed class WriteSx2ParameterCommand : NumberedCommand
 {
-	public bg(int parameter, byte value, bool isSynchronous) : base(211, parameter, value, isSynchronous) { }
-	public int xh() { return number; }
-	public byte cdy() { return value; }
+	public WriteSx2ParameterCommand(int parameter, byte value, bool isSynchronous) : base(211, parameter, value, isSynchronous) { }
+	public int GetParameter() { return number; }
+	public byte GetValue() { return value; }
 }
 
 /// <summary>
 /// Main track write: RecordMessage's layout for kind 4, 9 or 12 with the opcodes 0x75, 0x76,
 /// 0x77 and the value in the last byte. The reply is the slot used (32 or more: failed).
 /// </summary>
-internal sealed class fn : BoundedCommand
+internal sealed class WriteMainTrackCommand : BoundedCommand
 {
 	private readonly byte kind;
 	private readonly int address;
 	private readonly int number;
 	private readonly byte value;
 
-	public fn(byte kind, int address, int number, byte value, bool isSynchronous) : base(isSynchronous)
+	public WriteMainTrackCommand(byte kind, int address, int number, byte value, bool isSynchronous) : base(isSynchronous)
 	{
 		this.kind = kind;
 		this.address = address;
@@ -125,8 +125,8 @@ internal sealed class fn : BoundedCommand
 		this.value = value;
 	}
 
-	public int biz() { return number; }
-	public byte cgx() { return value; }
+	public int GetNumber() { return number; }
+	public byte GetValue() { return value; }
 
 	public override int GetExpectedLength()
 	{

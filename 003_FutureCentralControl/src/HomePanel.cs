@@ -257,10 +257,10 @@ internal sealed partial class HomePanel : UserControl
     {
         MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.ReadDccAddress);
         List<FlagHolder> entries = new List<FlagHolder>();
-        entries.Add(new FlagHolder(new gl(1, false)));
-        entries.Add(new FlagHolder(new gl(17, false)));
-        entries.Add(new FlagHolder(new gl(18, false)));
-        entries.Add(new FlagHolder(new gl(29, false)));
+        entries.Add(new FlagHolder(new ReadDccCvCommand(1, false)));
+        entries.Add(new FlagHolder(new ReadDccCvCommand(17, false)));
+        entries.Add(new FlagHolder(new ReadDccCvCommand(18, false)));
+        entries.Add(new FlagHolder(new ReadDccCvCommand(29, false)));
         request.Payload = entries;
         mForm.EnqueueWorkItem(request);
         // The same list handed to the work queue is kept here. ShowDccAddress reads the results
@@ -276,15 +276,15 @@ internal sealed partial class HomePanel : UserControl
         MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.WriteDccAddress);
         List<FlagHolder> entries = new List<FlagHolder>();
         // CV 29 is requested first and written last in this list, after the address CVs.
-        entries.Add(new FlagHolder(new gl(29, false)));
-        entries.Add(new FlagHolder(new ho(1, (byte)nudDccShortAddress.Value, false)));
-        entries.Add(new FlagHolder(new ho(17, (byte)(((int)nudDccLongAddress.Value | 0xC0) >> 8 | 0xC0), false)));
+        entries.Add(new FlagHolder(new ReadDccCvCommand(29, false)));
+        entries.Add(new FlagHolder(new WriteDccCvCommand(1, (byte)nudDccShortAddress.Value, false)));
+        entries.Add(new FlagHolder(new WriteDccCvCommand(17, (byte)(((int)nudDccLongAddress.Value | 0xC0) >> 8 | 0xC0), false)));
         // Only the low 8 bits of the long address go into CV 18. For example, 1234 gives 1234 &
         // 0xFF = 210.
-        entries.Add(new FlagHolder(new ho(18, (byte)(int)nudDccLongAddress.Value, false)));
+        entries.Add(new FlagHolder(new WriteDccCvCommand(18, (byte)(int)nudDccLongAddress.Value, false)));
         // The two values differ only in bit 5 (0x20), the bit ShowDccAddress checks to pick long
         // or short addressing.
-        entries.Add(new FlagHolder(new ho(29, (byte)(rdbDccLongAddress.Checked ? 0x2E : 0x0E), false)));
+        entries.Add(new FlagHolder(new WriteDccCvCommand(29, (byte)(rdbDccLongAddress.Checked ? 0x2E : 0x0E), false)));
         request.Payload = entries;
         mForm.EnqueueWorkItem(request);
     }
@@ -534,8 +534,8 @@ internal sealed partial class HomePanel : UserControl
         object source = item.GetSource();
         // A read result may come from either request kind. Any other source type throws, because
         // no CV number can be taken from it.
-        if (source is gl)
-            cv = ((gl)source).bnh();
+        if (source is ReadDccCvCommand)
+            cv = ((ReadDccCvCommand)source).GetCv();
         else if (source is RecordMessage)
             cv = ((RecordMessage)source).GetSize();
         else
@@ -590,7 +590,7 @@ internal sealed partial class HomePanel : UserControl
 
         MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.ReadDccItem);
         if (!chkDccMainTrack.Checked)
-            request.Payload = new FlagHolder(new gl((int)nudDccCv.Value, false));
+            request.Payload = new FlagHolder(new ReadDccCvCommand((int)nudDccCv.Value, false));
         else
             request.Payload = new FlagHolder(new RecordMessage((int)nudDccMainTrackId.Value, (byte)(nudDccMainTrackAddress.Value < 100 ? 9 : 12),
                 (int)nudDccMainTrackAddress.Value, (int)nudDccCv.Value, false));
@@ -613,7 +613,7 @@ internal sealed partial class HomePanel : UserControl
         Func<int, FlagHolder> createEntry = cv =>
         {
             if (!chkDccMainTrack.Checked)
-                return new FlagHolder(new gl(cv, false));
+                return new FlagHolder(new ReadDccCvCommand(cv, false));
             return new FlagHolder(new RecordMessage((int)nudDccMainTrackId.Value, (byte)(nudDccMainTrackAddress.Value < 100 ? 9 : 12),
                 (int)nudDccMainTrackAddress.Value, cv, false));
         };
@@ -711,15 +711,15 @@ internal sealed partial class HomePanel : UserControl
         int cv;
         byte value;
         object source = item.GetSource();
-        if (source is ho)
+        if (source is WriteDccCvCommand)
         {
-            cv = ((ho)source).buo();
-            value = ((ho)source).chy();
+            cv = ((WriteDccCvCommand)source).GetCv();
+            value = ((WriteDccCvCommand)source).GetValue();
         }
-        else if (source is fn)
+        else if (source is WriteMainTrackCommand)
         {
-            cv = ((fn)source).biz();
-            value = ((fn)source).cgx();
+            cv = ((WriteMainTrackCommand)source).GetNumber();
+            value = ((WriteMainTrackCommand)source).GetValue();
         }
         else
             throw new InvalidOperationException();
@@ -743,9 +743,9 @@ internal sealed partial class HomePanel : UserControl
     {
         MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.WriteDccItem);
         if (!chkDccMainTrack.Checked)
-            request.Payload = new FlagHolder(new ho((int)nudDccCv.Value, (byte)nudDccValue.Value, false));
+            request.Payload = new FlagHolder(new WriteDccCvCommand((int)nudDccCv.Value, (byte)nudDccValue.Value, false));
         else
-            request.Payload = new FlagHolder(new fn((byte)(nudDccMainTrackAddress.Value < 100 ? 9 : 12), (int)nudDccMainTrackAddress.Value,
+            request.Payload = new FlagHolder(new WriteMainTrackCommand((byte)(nudDccMainTrackAddress.Value < 100 ? 9 : 12), (int)nudDccMainTrackAddress.Value,
                 (int)nudDccCv.Value, (byte)nudDccValue.Value, false));
         mForm.EnqueueWorkItem(request);
     }
@@ -763,9 +763,9 @@ internal sealed partial class HomePanel : UserControl
         {
             KeyValuePair<int, byte> entry = (KeyValuePair<int, byte>)item.Tag;
             if (!chkDccMainTrack.Checked)
-                entries.Add(new FlagHolder(new ho(entry.Key, entry.Value, false)));
+                entries.Add(new FlagHolder(new WriteDccCvCommand(entry.Key, entry.Value, false)));
             else
-                entries.Add(new FlagHolder(new fn((byte)(nudDccMainTrackAddress.Value < 100 ? 9 : 12), (int)nudDccMainTrackAddress.Value,
+                entries.Add(new FlagHolder(new WriteMainTrackCommand((byte)(nudDccMainTrackAddress.Value < 100 ? 9 : 12), (int)nudDccMainTrackAddress.Value,
                     entry.Key, entry.Value, false)));
         }
         request.Payload = entries;
@@ -775,7 +775,7 @@ internal sealed partial class HomePanel : UserControl
     private void ReadDecoderOptionsClick(object sender, EventArgs e)
     {
         MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.ReadDecoderConfiguration);
-        request.Payload = new FlagHolder(new be(false));
+        request.Payload = new FlagHolder(new ReadDecoderOptionsCommand(false));
         mForm.EnqueueWorkItem(request);
     }
 
@@ -839,7 +839,7 @@ internal sealed partial class HomePanel : UserControl
     private void ReadDecoderSettingsClick(object sender, EventArgs e)
     {
         MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.ReadDecoderSettings);
-        request.Payload = new FlagHolder(new fw(false));
+        request.Payload = new FlagHolder(new ReadDecoderSettingsCommand(false));
         mForm.EnqueueWorkItem(request);
     }
 
@@ -864,9 +864,9 @@ internal sealed partial class HomePanel : UserControl
     {
         MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.ReadSx2paAddress);
         List<FlagHolder> entries = new List<FlagHolder>();
-        entries.Add(new FlagHolder(new ia(1, false)));
-        entries.Add(new FlagHolder(new ia(2, false)));
-        entries.Add(new FlagHolder(new ia(3, false)));
+        entries.Add(new FlagHolder(new ReadSx2ParameterCommand(1, false)));
+        entries.Add(new FlagHolder(new ReadSx2ParameterCommand(2, false)));
+        entries.Add(new FlagHolder(new ReadSx2ParameterCommand(3, false)));
         request.Payload = entries;
         mForm.EnqueueWorkItem(request);
         sx2paAddressRequest = entries;
@@ -879,9 +879,9 @@ internal sealed partial class HomePanel : UserControl
         // The address is written as remainder and quotient by 100, the inverse of
         // ShowSx2paAddress. For example, 1234 gives 34 for parameter 1 and 12 for parameter 2. The
         // maximum, 9999, gives 99 and 99.
-        entries.Add(new FlagHolder(new bg(1, (byte)(nudSx2paAddress.Value % 100), false)));
-        entries.Add(new FlagHolder(new bg(2, (byte)(nudSx2paAddress.Value / 100), false)));
-        entries.Add(new FlagHolder(new bg(3, (byte)nudSx2paMode.Value, false)));
+        entries.Add(new FlagHolder(new WriteSx2ParameterCommand(1, (byte)(nudSx2paAddress.Value % 100), false)));
+        entries.Add(new FlagHolder(new WriteSx2ParameterCommand(2, (byte)(nudSx2paAddress.Value / 100), false)));
+        entries.Add(new FlagHolder(new WriteSx2ParameterCommand(3, (byte)nudSx2paMode.Value, false)));
         request.Payload = entries;
         mForm.EnqueueWorkItem(request);
     }
@@ -1119,7 +1119,7 @@ internal sealed partial class HomePanel : UserControl
 
         // Only the one request type queued by this tab is expected here. Any other source makes
         // the cast throw.
-        int parameter = ((ia)item.GetSource()).cbb();
+        int parameter = ((ReadSx2ParameterCommand)item.GetSource()).GetParameter();
         nudSx2paParameter.Value = parameter;
         nudSx2paValue.Value = item.GetSecondFlag();
 
@@ -1148,7 +1148,7 @@ internal sealed partial class HomePanel : UserControl
         if (!chkSx2paMainTrack.Checked)
         {
             MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.ReadSx2paItem);
-            request.Payload = new FlagHolder(new ia((int)nudSx2paParameter.Value, false));
+            request.Payload = new FlagHolder(new ReadSx2ParameterCommand((int)nudSx2paParameter.Value, false));
             mForm.EnqueueWorkItem(request);
             return;
         }
@@ -1171,23 +1171,23 @@ internal sealed partial class HomePanel : UserControl
             if (chkSx2paRangeBasic.Checked)
             {
                 for (int parameter = 1; parameter <= 170; parameter++)
-                    entries.Add(new FlagHolder(new ia(parameter, false)));
+                    entries.Add(new FlagHolder(new ReadSx2ParameterCommand(parameter, false)));
                 for (int parameter = 401; parameter <= 412; parameter++)
-                    entries.Add(new FlagHolder(new ia(parameter, false)));
+                    entries.Add(new FlagHolder(new ReadSx2ParameterCommand(parameter, false)));
             }
             if (chkSx2paRangeExtended.Checked)
             {
                 for (int parameter = 300; parameter <= 380; parameter++)
-                    entries.Add(new FlagHolder(new ia(parameter, false)));
+                    entries.Add(new FlagHolder(new ReadSx2ParameterCommand(parameter, false)));
                 for (int parameter = 390; parameter <= 391; parameter++)
-                    entries.Add(new FlagHolder(new ia(parameter, false)));
+                    entries.Add(new FlagHolder(new ReadSx2ParameterCommand(parameter, false)));
                 for (int parameter = 460; parameter <= 467; parameter++)
-                    entries.Add(new FlagHolder(new ia(parameter, false)));
+                    entries.Add(new FlagHolder(new ReadSx2ParameterCommand(parameter, false)));
             }
             if (chkSx2paRangeHigh.Checked)
             {
                 for (int parameter = 897; parameter <= 1024; parameter++)
-                    entries.Add(new FlagHolder(new ia(parameter, false)));
+                    entries.Add(new FlagHolder(new ReadSx2ParameterCommand(parameter, false)));
             }
             request.Payload = entries;
             mForm.EnqueueWorkItem(request);
@@ -1270,15 +1270,15 @@ internal sealed partial class HomePanel : UserControl
         int parameter;
         byte value;
         object source = item.GetSource();
-        if (source is bg)
+        if (source is WriteSx2ParameterCommand)
         {
-            parameter = ((bg)source).xh();
-            value = ((bg)source).cdy();
+            parameter = ((WriteSx2ParameterCommand)source).GetParameter();
+            value = ((WriteSx2ParameterCommand)source).GetValue();
         }
-        else if (source is fn)
+        else if (source is WriteMainTrackCommand)
         {
-            parameter = ((fn)source).biz();
-            value = ((fn)source).cgx();
+            parameter = ((WriteMainTrackCommand)source).GetNumber();
+            value = ((WriteMainTrackCommand)source).GetValue();
         }
         else
             throw new InvalidOperationException();
@@ -1302,9 +1302,9 @@ internal sealed partial class HomePanel : UserControl
     {
         MainForm.WorkItem request = new MainForm.WorkItem(MainForm.WorkKind.WriteSx2paItem);
         if (!chkSx2paMainTrack.Checked)
-            request.Payload = new FlagHolder(new bg((int)nudSx2paParameter.Value, (byte)nudSx2paValue.Value, false));
+            request.Payload = new FlagHolder(new WriteSx2ParameterCommand((int)nudSx2paParameter.Value, (byte)nudSx2paValue.Value, false));
         else
-            request.Payload = new FlagHolder(new fn(4, (int)nudSx2paMainTrackAddress.Value, (int)nudSx2paParameter.Value, (byte)nudSx2paValue.Value, false));
+            request.Payload = new FlagHolder(new WriteMainTrackCommand(4, (int)nudSx2paMainTrackAddress.Value, (int)nudSx2paParameter.Value, (byte)nudSx2paValue.Value, false));
         mForm.EnqueueWorkItem(request);
     }
 
@@ -1319,9 +1319,9 @@ internal sealed partial class HomePanel : UserControl
         {
             KeyValuePair<int, byte> entry = (KeyValuePair<int, byte>)item.Tag;
             if (!chkSx2paMainTrack.Checked)
-                entries.Add(new FlagHolder(new bg(entry.Key, entry.Value, false)));
+                entries.Add(new FlagHolder(new WriteSx2ParameterCommand(entry.Key, entry.Value, false)));
             else
-                entries.Add(new FlagHolder(new fn(4, (int)nudSx2paMainTrackAddress.Value, entry.Key, entry.Value, false)));
+                entries.Add(new FlagHolder(new WriteMainTrackCommand(4, (int)nudSx2paMainTrackAddress.Value, entry.Key, entry.Value, false)));
         }
         request.Payload = entries;
         mForm.EnqueueWorkItem(request);

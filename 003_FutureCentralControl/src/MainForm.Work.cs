@@ -69,7 +69,7 @@ internal sealed partial class MainForm
 			return;
 		// a read shows only what the decoder answered (first flag 1); a main track write answers
 		// 0 once it went out
-		bool answered = result.GetFirstFlag() == 1 || (result.GetSource() is fn && result.GetFirstFlag() == 0);
+		bool answered = result.GetFirstFlag() == 1 || (result.GetSource() is WriteMainTrackCommand && result.GetFirstFlag() == 0);
 		if (!answered)
 			return;
 		switch (this.runningItem.Kind)

@@ -150,7 +150,7 @@ internal sealed class ProgressWorker
 						current.SetFlags(byte.MaxValue, byte.MaxValue, byte.MaxValue);
 					}
 				}
-				else if (command is fn)
+				else if (command is WriteMainTrackCommand)
 				{
 					if (response[0] < 32)
 					{
