@@ -262,11 +262,11 @@ private void moteur_b(object cp, EventArgs e)
         cpta = trackBar2.Value;
     }
 
-    private void amour(object cp, EventArgs e)
+    private void ReadSusiCvClick(object cp, EventArgs e)
     {
-        ProgramWindow.WorkItem a = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.amort, null, null);
-        a.Document = new Packet(new Address((int)numericUpDown5.Value, false));
-        conteneur.EnqueueWork(a);
+        ProgramWindow.WorkItem item = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.OutputReadSusiCv, null, null);
+        item.Document = new Packet(new Address((int)numericUpDown5.Value, false));
+        conteneur.EnqueueWork(item);
     }
 
     private void internea(object cp, EventArgs e)
@@ -348,11 +348,11 @@ private void moteur_b(object cp, EventArgs e)
         }
     }
 
-    private void amo(object cp, EventArgs e)
+    private void WriteSusiCvClick(object cp, EventArgs e)
     {
-        ProgramWindow.WorkItem a = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.amo, null, null);
-        a.Document = new Packet(new ConfigMessage((int)numericUpDown5.Value, (byte)numericUpDown6.Value, false));
-        conteneur.EnqueueWork(a);
+        ProgramWindow.WorkItem item = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.OutputWriteSusiCv, null, null);
+        item.Document = new Packet(new ConfigMessage((int)numericUpDown5.Value, (byte)numericUpDown6.Value, false));
+        conteneur.EnqueueWork(item);
     }
 
     protected override void Dispose(bool disposing)
@@ -739,12 +739,12 @@ private void moteur_b(object cp, EventArgs e)
         resources.ApplyResources(button1, StringResolver.ResolveString(-520123550));
         button1.Name = StringResolver.ResolveString(-520123550);
         button1.UseVisualStyleBackColor = true;
-        button1.Click += amo;
+        button1.Click += WriteSusiCvClick;
 
         resources.ApplyResources(button2, StringResolver.ResolveString(-520123535));
         button2.Name = StringResolver.ResolveString(-520123535);
         button2.UseVisualStyleBackColor = true;
-        button2.Click += amour;
+        button2.Click += ReadSusiCvClick;
 
         resources.ApplyResources(numericUpDown6, StringResolver.ResolveString(-520123500));
         numericUpDown6.Maximum = 255;

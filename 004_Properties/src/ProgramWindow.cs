@@ -158,8 +158,8 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         QueryValue = 46,
         QuerySecond = 47,
         QueryThird = 48,
-        amort = 49,
-        amo = 50
+        OutputReadSusiCv = 49,
+        OutputWriteSusiCv = 50
     }
 
     public enum StatusKind
@@ -294,7 +294,7 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
             case TaskKind.WriteSusiCvs:
                 if (answered) m_pInformationUC.ApplyStatus(packet);
                 break;
-            case TaskKind.amort:
+            case TaskKind.OutputReadSusiCv:
                 if (value) m_pUpdateUC.LoadFrame(packet);
                 break;
             case TaskKind.ReadAddress:

@@ -158,9 +158,9 @@ public class PanelTests : IClassFixture<DeviceFixture>
 			OutputPanel panel = Panel<OutputPanel>(window, "m_menuUpdateUC_Click", "m_pUpdateUC");
 			Set(panel, "numericUpDown5", 910);
 			Set(panel, "numericUpDown6", 33);
-			Click(window, panel, "amo");
+			Click(window, panel, "WriteSusiCvClick");
 			Set(panel, "numericUpDown6", 0);
-			Click(window, panel, "amour");
+			Click(window, panel, "ReadSusiCvClick");
 			Assert.Equal(33, Field<NumericUpDown>(panel, "numericUpDown6").Value);
 		}
 		finally { Close(window); }
