@@ -49,7 +49,7 @@ internal sealed class MainForm : Form
 	}
 
 	/// <summary>The running main window.</summary>
-	public static MainForm edc()
+	public static MainForm Instance()
 	{
 		return current;
 	}
@@ -320,7 +320,7 @@ internal sealed class MainForm : Form
 	}
 
 	/// <summary>Deletes the selected samples.</summary>
-	public void edg()
+	public void DeleteSelected()
 	{
 		foreach (AudioTrack track in selectedItems) library.RemoveEntry(track);
 		library.Invalidate();

@@ -168,7 +168,7 @@ internal sealed class SampleListForm : CaptionControl, IMessageSink
 
 	private void OnDeleteClick(object sender, EventArgs e)
 	{
-		mainForm.edg();
+		mainForm.DeleteSelected();
 	}
 
 	private void OnPropertiesClick(object sender, EventArgs e)
@@ -250,7 +250,7 @@ internal sealed class SampleListForm : CaptionControl, IMessageSink
 	{
 		if (e.KeyCode == Keys.Space)
 		{
-			MainForm form = MainForm.edc();
+			MainForm form = MainForm.Instance();
 			// Shift+Space requests looped playback, plain Space unlooped.
 			form.SetPlayLoopState((e.Modifiers & Keys.Shift) == Keys.Shift);
 			e.SuppressKeyPress = true;
@@ -258,7 +258,7 @@ internal sealed class SampleListForm : CaptionControl, IMessageSink
 		}
 		if (e.KeyCode == Keys.Delete)
 		{
-			MainForm.edc().edg();
+			MainForm.Instance().DeleteSelected();
 			e.SuppressKeyPress = true;
 		}
 	}
