@@ -3,7 +3,7 @@ using System.Windows.Forms;
 /// <summary>
 /// The list of HomePanel's DCC and SX2 tabs.
 /// </summary>
-internal sealed class gn : ListView
+internal sealed class ValueListView : ListView
 {
 }
 

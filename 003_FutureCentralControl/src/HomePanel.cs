@@ -38,7 +38,7 @@ internal sealed partial class HomePanel : UserControl
     private NumericUpDown nudOptionsLevel;
     private Label lblOptionsLevel;
     private GroupBox grpDccList;
-    private gn lsvDcc;
+    private ValueListView lsvDcc;
     private ColumnHeader colDccCv;
     private ColumnHeader colDccValue;
     private GroupBox grpSx2paItem;
@@ -56,7 +56,7 @@ internal sealed partial class HomePanel : UserControl
     private NumericUpDown nudDccCv;
     private Label lblDccCv;
     private GroupBox grpSx2paList;
-    private gn lsvSx2pa;
+    private ValueListView lsvSx2pa;
     private ColumnHeader colSx2paParameter;
     private ColumnHeader colSx2paValue;
     private ToolStrip tsSx2paList;
@@ -1415,7 +1415,7 @@ internal sealed partial class HomePanel : UserControl
         this.tsmDccSave = new ToolStripMenuItem();
         this.tssDcc2 = new ToolStripSeparator();
         this.tsmDccRecent = new ToolStripMenuItem();
-        this.lsvDcc = new gn();
+        this.lsvDcc = new ValueListView();
         this.colDccCv = new ColumnHeader();
         this.colDccValue = new ColumnHeader();
         this.grpSx2paItem = new GroupBox();
@@ -1469,7 +1469,7 @@ internal sealed partial class HomePanel : UserControl
         this.tsmSx2paSave = new ToolStripMenuItem();
         this.tssSx2pa2 = new ToolStripSeparator();
         this.tsmSx2paRecent = new ToolStripMenuItem();
-        this.lsvSx2pa = new gn();
+        this.lsvSx2pa = new ValueListView();
         this.colSx2paParameter = new ColumnHeader();
         this.colSx2paValue = new ColumnHeader();
         this.sfdList = new SaveFileDialog();
