@@ -102,7 +102,7 @@ sealed class OutputPanel : UserControl
         niveau = (int)numericUpDown1.Value;
     }
 
-     private void moteur_a(object cp, EventArgs e)
+     private void moteur_a(object sender, EventArgs e)
     {
         delta_step = (int)numericUpDown3.Value;
     }
@@ -112,7 +112,7 @@ sealed class OutputPanel : UserControl
   /// SynchronizingObject is set to this control, so this runs on the UI thread together with the
   /// control handlers and verif.
   /// </summary>
-  private void timer3_Elapsed(object cp, System.Timers.ElapsedEventArgs e)
+  private void timer3_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
   {
         // Each 15 ms tick moves cptb one step toward cpta. cust gains 2 per tick and pays
         // delta_ramp or delta_step per step, so a delta of 3 gives about one step every two ticks
@@ -168,14 +168,14 @@ sealed class OutputPanel : UserControl
         }
    }
 
-private void moteur_b(object cp, EventArgs e)
+private void moteur_b(object sender, EventArgs e)
     {
         delta_ramp = (int)numericUpDown2.Value;
     }
 
-    private void registre(object cp, EventArgs e)
+    private void registre(object sender, EventArgs e)
     {
-        CheckBox cb = (CheckBox)cp;
+        CheckBox cb = (CheckBox)sender;
         // The number after the first character of the check box text picks the register and bit:
         // 1-4 go to reg2_MTX1 bits 0-3, 5-12 to reg3_MTX2, 13-20 to reg1_REMB and 21-28 to
         // reg4_MTX3. Other numbers are ignored, and text that is not a number makes Parse throw.
@@ -206,7 +206,7 @@ private void moteur_b(object cp, EventArgs e)
     /// Both radio buttons raise CheckedChanged, and only the one that becomes checked acts. Here
     /// that handler clears bit 7 of reg29_ADR.
     /// </summary>
-    private void internee(object cp, EventArgs e)
+    private void internee(object sender, EventArgs e)
     {
         if (radioButton2.Checked)
         {
@@ -214,14 +214,14 @@ private void moteur_b(object cp, EventArgs e)
         }
     }
 
-    private void repos(object cp, EventArgs e)
+    private void repos(object sender, EventArgs e)
     {
         // Bit 4 of reg2_MTX1 is driven by its own check box, outside the numbered bits 0-3 that
         // registre handles.
         inverse(ref reg2_MTX1, 4, checkBox24.Checked);
     }
 
-    private void verrou(object cp, EventArgs e)
+    private void verrou(object sender, EventArgs e)
     {
         niveau = (int)numericUpDown1.Value;
     }
@@ -252,24 +252,24 @@ private void moteur_b(object cp, EventArgs e)
         numericUpDown6.Value = frame.GetValue();
    }
 
-    private void maC(object cp, EventArgs e)
+    private void TargetLevelNumberChanged(object sender, EventArgs e)
     {
         cpta = (int)numericUpDown7.Value;
     }
 
-    private void maB(object cp, EventArgs e)
+    private void TargetLevelSliderChanged(object sender, EventArgs e)
     {
         cpta = trackBar2.Value;
     }
 
-    private void ReadSusiCvClick(object cp, EventArgs e)
+    private void ReadSusiCvClick(object sender, EventArgs e)
     {
         ProgramWindow.WorkItem item = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.OutputReadSusiCv, null, null);
         item.Document = new Packet(new Address((int)numericUpDown5.Value, false));
         conteneur.EnqueueWork(item);
     }
 
-    private void internea(object cp, EventArgs e)
+    private void internea(object sender, EventArgs e)
     {
         // Selecting this mode sets bit 7 of reg29_ADR.
         if (radioButton1.Checked)
@@ -278,7 +278,7 @@ private void moteur_b(object cp, EventArgs e)
         }
     }
 
-    private void maJb(object cp, EventArgs e)
+    private void ReadRegistersClick(object sender, EventArgs e)
     {
     // When nativeHook is null, the button does nothing.
     if(conteneur.nativeHook != null)
@@ -287,7 +287,7 @@ private void moteur_b(object cp, EventArgs e)
       }
     }
 
-    private void maJy(object cp, EventArgs e)
+    private void ReadStateClick(object sender, EventArgs e)
     {
     if(conteneur.nativeHook != null)
      {
@@ -295,7 +295,7 @@ private void moteur_b(object cp, EventArgs e)
       }
   }
 
-  private void timer1_Tick(object cp, EventArgs e)
+  private void timer1_Tick(object sender, EventArgs e)
     {
         verif();
     }
@@ -348,7 +348,7 @@ private void moteur_b(object cp, EventArgs e)
         }
     }
 
-    private void WriteSusiCvClick(object cp, EventArgs e)
+    private void WriteSusiCvClick(object sender, EventArgs e)
     {
         ProgramWindow.WorkItem item = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.OutputWriteSusiCv, null, null);
         item.Document = new Packet(new ConfigMessage((int)numericUpDown5.Value, (byte)numericUpDown6.Value, false));
@@ -690,14 +690,14 @@ private void moteur_b(object cp, EventArgs e)
         resources.ApplyResources(numericUpDown7, StringResolver.ResolveString(-520123586));
         numericUpDown7.Maximum = 127;
         numericUpDown7.Name = StringResolver.ResolveString(-520123586);
-        numericUpDown7.ValueChanged += maC;
+        numericUpDown7.ValueChanged += TargetLevelNumberChanged;
 
         resources.ApplyResources(trackBar2, StringResolver.ResolveString(-520123559));
         trackBar2.BackColor = Color.Transparent;
         trackBar2.Maximum = 127;
         trackBar2.Name = StringResolver.ResolveString(-520123559);
         trackBar2.TickFrequency = 4;
-        trackBar2.ValueChanged += maB;
+        trackBar2.ValueChanged += TargetLevelSliderChanged;
 
         groupBox7.BackColor = Color.Transparent;
         groupBox7.Controls.Add(numericUpDown4);
@@ -772,12 +772,12 @@ private void moteur_b(object cp, EventArgs e)
         resources.ApplyResources(button3, StringResolver.ResolveString(-520112729));
         button3.Name = StringResolver.ResolveString(-520112729);
         button3.UseVisualStyleBackColor = true;
-        button3.Click += maJb;
+        button3.Click += ReadRegistersClick;
 
         resources.ApplyResources(button4, StringResolver.ResolveString(-520112693));
         button4.Name = StringResolver.ResolveString(-520112693);
         button4.UseVisualStyleBackColor = true;
-        button4.Click += maJy;
+        button4.Click += ReadStateClick;
 
         BackColor = Color.Transparent;
         Controls.Add(groupBox9);
