@@ -18,7 +18,7 @@ internal static class FileIconLoader
 {
 	private const uint FileAttributeNormal = 0x80;
 
-	public static Image ekq(string extension)
+	public static Image LoadSmallIcon(string extension)
 	{
 		NativeMethods.ShellFileInfo info;
 		nint imageList = NativeMethods.SHGetFileInfo(extension, FileAttributeNormal, out info, (uint)System.Runtime.InteropServices.Marshal.SizeOf(typeof(NativeMethods.ShellFileInfo)),
@@ -31,6 +31,6 @@ internal static class FileIconLoader
 
 	public static Image LoadIconForExtension(string extension)
 	{
-		return ekq(extension);
+		return LoadSmallIcon(extension);
 	}
 }

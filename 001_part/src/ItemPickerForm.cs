@@ -99,7 +99,7 @@ internal sealed class ItemPickerForm : Form {
         try {
             extension = System.IO.Path.GetExtension(fileName);
             if(!iconImageList.Images.ContainsKey(extension)) {
-                iconImageList.Images.Add(extension, FileIconLoader.ekq(extension));
+                iconImageList.Images.Add(extension, FileIconLoader.LoadSmallIcon(extension));
             }
             item.ImageKey = extension;
         }

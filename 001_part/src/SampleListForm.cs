@@ -227,7 +227,7 @@ internal sealed class SampleListForm : CaptionControl, IMessageSink
 			string extension = Path.GetExtension(fileName);
 			if (!imageList.Images.ContainsKey(extension))
 			{
-				imageList.Images.Add(extension, FileIconLoader.ekq(extension));
+				imageList.Images.Add(extension, FileIconLoader.LoadSmallIcon(extension));
 			}
 			item.ImageKey = extension;
 		}
