@@ -6,12 +6,12 @@ using System.Windows.Forms;
 /// </summary>
 internal sealed partial class HomePanel
 {
-    private void afv()
+    private void UpdateDccCheckAll()
     {
         SetCheckAll(chkDccCheckAll, lsvDcc);
     }
 
-    private void afx()
+    private void UpdateSx2paCheckAll()
     {
         SetCheckAll(chkSx2paCheckAll, lsvSx2pa);
     }

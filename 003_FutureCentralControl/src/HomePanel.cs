@@ -343,7 +343,7 @@ internal sealed partial class HomePanel : UserControl
     {
         dccItems.Clear();
         lsvDcc.Items.Clear();
-        afv();
+        UpdateDccCheckAll();
     }
 
     private void DccClearListClick(object sender, EventArgs e)
@@ -368,7 +368,7 @@ internal sealed partial class HomePanel : UserControl
         {
             isUpdating = true;
             // With the flag set, any nested CheckStateChanged raised while items are being checked
-            // returns at once. afv then runs once after the loop instead of per item.
+            // returns at once. UpdateDccCheckAll then runs once after the loop instead of per item.
             for (int i = 0; i < lsvDcc.Items.Count; i++)
                 lsvDcc.Items[i].Checked = chkDccCheckAll.CheckState == CheckState.Checked;
         }
@@ -376,7 +376,7 @@ internal sealed partial class HomePanel : UserControl
         {
             isUpdating = false;
         }
-        afv();
+        UpdateDccCheckAll();
     }
 
     /// <summary>
@@ -394,7 +394,7 @@ internal sealed partial class HomePanel : UserControl
 
     private void DccListItemChecked(object sender, ItemCheckedEventArgs e)
     {
-        afv();
+        UpdateDccCheckAll();
     }
 
     /// <summary>
@@ -456,7 +456,7 @@ internal sealed partial class HomePanel : UserControl
         {
             isUpdating = false;
         }
-        afv();
+        UpdateDccCheckAll();
     }
 
     private void DccLoadClick(object sender, EventArgs e)
@@ -937,7 +937,7 @@ internal sealed partial class HomePanel : UserControl
     {
         sx2paItems.Clear();
         lsvSx2pa.Items.Clear();
-        afx();
+        UpdateSx2paCheckAll();
     }
 
     private void Sx2paClearListClick(object sender, EventArgs e)
@@ -980,7 +980,7 @@ internal sealed partial class HomePanel : UserControl
         {
             isUpdating = false;
         }
-        afx();
+        UpdateSx2paCheckAll();
     }
 
     /// <summary>
@@ -998,7 +998,7 @@ internal sealed partial class HomePanel : UserControl
 
     private void Sx2paListItemChecked(object sender, ItemCheckedEventArgs e)
     {
-        afx();
+        UpdateSx2paCheckAll();
     }
 
     /// <summary>
@@ -1054,7 +1054,7 @@ internal sealed partial class HomePanel : UserControl
         {
             isUpdating = false;
         }
-        afx();
+        UpdateSx2paCheckAll();
     }
 
     private void Sx2paLoadClick(object sender, EventArgs e)
