@@ -784,8 +784,8 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
     }
     #endregion
 
-    #region Method: af_Close
-    private void af_Close(object sender, EventArgs e)
+    #region Method: ExitMenuItem_Click
+    private void ExitMenuItem_Click(object sender, EventArgs e)
     {
         Close();
     }
@@ -1013,7 +1013,7 @@ internal sealed class ProgramWindow : System.Windows.Forms.Form
         //
         this.exitMenuItem.Name = StringResolver.ResolveString(-520118168);
         resources.ApplyResources(this.exitMenuItem, StringResolver.ResolveString(-520118168));
-        this.exitMenuItem.Click += new System.EventHandler(this.af_Close);
+        this.exitMenuItem.Click += new System.EventHandler(this.ExitMenuItem_Click);
         //
         // programMenuItem
         //
