@@ -27,11 +27,11 @@ static partial class AppStartup
 	{ return selectedCulture; }
 
 	// Applies the chosen culture and stores it in the user settings
-	public static void ApplyCulture(CultureChoice sle) 
+	public static void ApplyCulture(CultureChoice choice) 
 	{
 		// Any other choice leaves the setting and selectedCulture unchanged but still reapplies
 		// them to this thread.
-		switch (sle) 
+		switch (choice) 
 		{
 			case CultureChoice.English: ObveZa.Sound.Properties.Settings.Default.UserSelectedCulture = "en-EN"; selectedCulture = new System.Globalization.CultureInfo("en"); break;
 			case CultureChoice.German: ObveZa.Sound.Properties.Settings.Default.UserSelectedCulture = "de-DE"; selectedCulture = new System.Globalization.CultureInfo("de-DE"); break;
