@@ -155,8 +155,8 @@ internal sealed partial class MainForm : Form
 	{
 		// The window position and size are stored before the restart request, and the form is
 		// closed last.
-		global::WindowState.blb(global::WindowState.fu.MainWindow, this.Location, this.Size);
-		global::WindowState.blb(global::WindowState.ft.Restart);
+		global::WindowState.SetNextForm(global::WindowState.FormChoice.MainWindow, this.Location, this.Size);
+		global::WindowState.ApplyCulture(global::WindowState.CultureChoice.Restart);
 		this.Close();
 	}
 
@@ -253,8 +253,8 @@ internal sealed partial class MainForm : Form
 
 	private void ResetClicked(System.Object sender, System.EventArgs e)
 	{
-		global::WindowState.blb(global::WindowState.fu.MainWindow, this.Location, this.Size);
-		global::WindowState.blb(global::WindowState.ft.Reset);
+		global::WindowState.SetNextForm(global::WindowState.FormChoice.MainWindow, this.Location, this.Size);
+		global::WindowState.ApplyCulture(global::WindowState.CultureChoice.Reset);
 		this.Close();
 	}
 

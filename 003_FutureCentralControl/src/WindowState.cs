@@ -13,33 +13,33 @@ static class WindowState
 	/// <summary>
 	/// The forms Main can show; Close ends its loop.
 	/// </summary>
-	internal enum fu
+	internal enum FormChoice
 	{
 		Close,
 		MainWindow
 	}
 
 	/// <summary>
-	/// The UI languages blb(ft) offers: Restart English (en-US), Reset German (de-DE).
+	/// The UI languages ApplyCulture(CultureChoice) offers: Restart English (en-US), Reset German (de-DE).
 	/// </summary>
-	internal enum ft
+	internal enum CultureChoice
 	{
 		Restart,
 		Reset
 	}
 
-	private static fu _nextFormMode = fu.Close;
+	private static FormChoice _nextFormMode = FormChoice.Close;
 	private static System.Globalization.CultureInfo selectedCulture = Thread.CurrentThread.CurrentUICulture;
 	private static Point? _nextFormLocation = null;
 	private static Size? _nextFormSize = null;
 
 	// Applies the chosen culture and stores it in the user settings
-	public static void blb(ft sle)
+	public static void ApplyCulture(CultureChoice choice)
 	{
-		switch (sle)
+		switch (choice)
 		{
-			case ft.Restart: Settings.Default.UserSelectedCulture = "en-US"; selectedCulture = new System.Globalization.CultureInfo("en-US"); break;
-			case ft.Reset: Settings.Default.UserSelectedCulture = "de-DE"; selectedCulture = new System.Globalization.CultureInfo("de-DE"); break;
+			case CultureChoice.Restart: Settings.Default.UserSelectedCulture = "en-US"; selectedCulture = new System.Globalization.CultureInfo("en-US"); break;
+			case CultureChoice.Reset: Settings.Default.UserSelectedCulture = "de-DE"; selectedCulture = new System.Globalization.CultureInfo("de-DE"); break;
 		}
 		Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = selectedCulture;
 	}
@@ -47,7 +47,7 @@ static class WindowState
 	/// <summary>
 	/// Sets the form to show next, Position and Size define where and how large it should be opened
 	/// </summary>
-	public static void blb(fu FormType, Point Position, Size Size)
+	public static void SetNextForm(FormChoice FormType, Point Position, Size Size)
 	{
 		_nextFormMode = FormType;
 		_nextFormLocation = Position;
@@ -67,19 +67,19 @@ static class WindowState
 
 		// the user chosen language stays after a restart
 		if ("en-US".Equals(Settings.Default.UserSelectedCulture))
-		{ blb(ft.Restart); }
+		{ ApplyCulture(CultureChoice.Restart); }
 		else if ("de-DE".Equals(Settings.Default.UserSelectedCulture))
-		{ blb(ft.Reset); }
+		{ ApplyCulture(CultureChoice.Reset); }
 
-		_nextFormMode = fu.MainWindow;
-		while (_nextFormMode != fu.Close)
+		_nextFormMode = FormChoice.MainWindow;
+		while (_nextFormMode != FormChoice.Close)
 		{
-			fu currentMode = _nextFormMode;
-			_nextFormMode = fu.Close;
+			FormChoice currentMode = _nextFormMode;
+			_nextFormMode = FormChoice.Close;
 			Form next = null;
 			switch (currentMode)
 			{
-				case fu.MainWindow: next = new MainForm(); break;
+				case FormChoice.MainWindow: next = new MainForm(); break;
 			}
 			if (next == null) { break; }
 
