@@ -12,7 +12,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	bool m_bool_ignoreCheckStateEvents;
 	List<Packet> m_list_DCCAddressPackets;
 	List<Packet> m_list_SX2AddressPackets;
-	ProgramWindow m_cs;
+	ProgramWindow m_owner;
 	IContainer components;
 
 	GroupBox grpSx1Basic;
@@ -144,12 +144,12 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	Dictionary<int, ListViewItem> m_dict_DCCCVs = new Dictionary<int, ListViewItem>();
 	Dictionary<int, ListViewItem> m_dict_SX2PAs = new Dictionary<int, ListViewItem>();
 
-	public DecoderProgrammerPanel(ProgramWindow a)
+	public DecoderProgrammerPanel(ProgramWindow owner)
 	{
-		if (a == null)
+		if (owner == null)
 			throw new ArgumentNullException(StringResolver.ResolveString(-520120467));
 
-		m_cs = a;
+		m_owner = owner;
 
 		InitializeComponent();
 
@@ -209,23 +209,23 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	/// front, a path already at index 0 is left as it is, and a new path goes in front after the
 	/// oldest entry is dropped once there are 10. The menu is rebuilt afterwards.
 	/// </summary>
-	void SAVEm_void_DCCCVs(string a)
+	void m_void_addRecentDccFile(string path)
 	{
 		if (Settings.Default.LastDCCCVFiles == null)
 			Settings.Default.LastDCCCVFiles = new List<string>(10);
 
-		var f = Settings.Default.LastDCCCVFiles.IndexOf(a);
-		if (f > 0)
+		var index = Settings.Default.LastDCCCVFiles.IndexOf(path);
+		if (index > 0)
 		{
-			Settings.Default.LastDCCCVFiles.RemoveAt(f);
-			Settings.Default.LastDCCCVFiles.Insert(0, a);
+			Settings.Default.LastDCCCVFiles.RemoveAt(index);
+			Settings.Default.LastDCCCVFiles.Insert(0, path);
 		}
-		else if (f == -1)
+		else if (index == -1)
 		{
 			if (Settings.Default.LastDCCCVFiles.Count >= 10)
 				Settings.Default.LastDCCCVFiles.RemoveAt(9);
 
-			Settings.Default.LastDCCCVFiles.Insert(0, a);
+			Settings.Default.LastDCCCVFiles.Insert(0, path);
 		}
 
 		m_vLoadFilenames();
@@ -235,23 +235,23 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	/// Same most-recent-first rule as the DCC list, applied to the SX2 file list: at most 10
 	/// entries, and a known path moves to the front.
 	/// </summary>
-	void SAVEm_void_X2(string a)
+	void m_void_addRecentSx2File(string path)
 	{
 		if (Settings.Default.LastSX2PAFiles == null)
 			Settings.Default.LastSX2PAFiles = new List<string>(10);
 
-		var f = Settings.Default.LastSX2PAFiles.IndexOf(a);
-		if (f > 0)
+		var index = Settings.Default.LastSX2PAFiles.IndexOf(path);
+		if (index > 0)
 		{
-			Settings.Default.LastSX2PAFiles.RemoveAt(f);
-			Settings.Default.LastSX2PAFiles.Insert(0, a);
+			Settings.Default.LastSX2PAFiles.RemoveAt(index);
+			Settings.Default.LastSX2PAFiles.Insert(0, path);
 		}
-		else if (f == -1)
+		else if (index == -1)
 		{
 			if (Settings.Default.LastSX2PAFiles.Count >= 10)
 				Settings.Default.LastSX2PAFiles.RemoveAt(9);
 
-			Settings.Default.LastSX2PAFiles.Insert(0, a);
+			Settings.Default.LastSX2PAFiles.Insert(0, path);
 		}
 
 		m_vLoadFilenames();
@@ -268,7 +268,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		packets.Add(new Packet(new ChannelFrame(18, false)));
 		packets.Add(new Packet(new ChannelFrame(29, false)));
 		request.Document = packets;
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 		// The list is kept so that ApplyDccReadResult can read the results once the queued work
 		// has filled these packets in.
 		m_list_DCCAddressPackets = packets;
@@ -286,7 +286,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		// choose between long and short addressing.
 		packets.Add(new Packet(new ChannelValueFrame(29, (byte)(rdoDccLongAddress.Checked ? 46 : 14), false)));
 		request.Document = packets;
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	/// <summary>
@@ -326,7 +326,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 
 	void m_void_cancelDccRequest(object sender, EventArgs e)
 	{
-		m_cs.CancelBackground();
+		m_owner.CancelBackground();
 	}
 
 	public void ClearDccList()
@@ -437,9 +437,9 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 			}
 			_streamreader_file.Close();
 
-			SAVEm_void_DCCCVs(_s_filename);
+			m_void_addRecentDccFile(_s_filename);
 		}
-		catch (Exception ex) { m_cs.ShowError(Resources2.ResourceText09(), ex); }
+		catch (Exception ex) { m_owner.ShowError(Resources2.ResourceText09(), ex); }
 		finally { m_bool_ignoreCheckStateEvents = false; }
 
 		UpdateDccCheckAllState();
@@ -483,10 +483,10 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 				_streamwriter_file.Flush();
 				_streamwriter_file.Close();
 
-				SAVEm_void_DCCCVs(saveFileDialog.FileName);
+				m_void_addRecentDccFile(saveFileDialog.FileName);
 			}
 		}
-		catch (Exception ex) { m_cs.ShowError(Resources2.ResourceText10(), ex); }
+		catch (Exception ex) { m_owner.ShowError(Resources2.ResourceText10(), ex); }
 	}
 
 	void m_void_longAddressChanged(object sender, EventArgs e)
@@ -512,37 +512,37 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	/// Shows a CV result from either a plain frame or an indexed command in the editor, and adds it
 	/// to the list or updates its existing entry. Any other payload type throws.
 	/// </summary>
-	public void ShowDccFrame(Packet a)
+	public void ShowDccFrame(Packet packet)
 	{
-		if (a == null)
+		if (packet == null)
 			throw new ArgumentNullException(StringResolver.ResolveString(-520120369));
 
 		int _int_index;
 
-		if (a.GetPayload() is ChannelFrame)
-			_int_index = ((ChannelFrame)a.GetPayload()).GetNumber();
-		else if (a.GetPayload() is AddressCommand)
-			_int_index = ((AddressCommand)a.GetPayload()).GetNumber();
+		if (packet.GetPayload() is ChannelFrame)
+			_int_index = ((ChannelFrame)packet.GetPayload()).GetNumber();
+		else if (packet.GetPayload() is AddressCommand)
+			_int_index = ((AddressCommand)packet.GetPayload()).GetNumber();
 		else
 			throw new InvalidOperationException();
 
 		numDccNumber.Value = _int_index;
-		numDccValue.Value = a.GetValue();
+		numDccValue.Value = packet.GetValue();
 
 		ListViewItem _listviewitem;
 		if (m_dict_DCCCVs.TryGetValue(_int_index, out _listviewitem))
 		{
-			_listviewitem.SubItems[1].Text = a.GetValue().ToString();
-			_listviewitem.Tag = new KeyValuePair<int, byte>(_int_index, a.GetValue());
+			_listviewitem.SubItems[1].Text = packet.GetValue().ToString();
+			_listviewitem.Tag = new KeyValuePair<int, byte>(_int_index, packet.GetValue());
 		}
 		else
 		{
 			string[] _s_array = new string[2];
 			_s_array[0] = _int_index.ToString(StringResolver.ResolveString(-520120424));
 
-			_s_array[1] = a.GetValue().ToString();
+			_s_array[1] = packet.GetValue().ToString();
 			_listviewitem = new ListViewItem(_s_array);
-			_listviewitem.Tag = new KeyValuePair<int, byte>(_int_index, a.GetValue());
+			_listviewitem.Tag = new KeyValuePair<int, byte>(_int_index, packet.GetValue());
 			m_dict_DCCCVs.Add(_int_index, lvwDCCCVs.Items.Add(_listviewitem));
 		}
 
@@ -557,7 +557,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		else
 			request.Document = new Packet(new AddressCommand((byte)(numDccIndex.Value < 100 ? 9 : 12), (int)numDccIndex.Value, (int)numDccNumber.Value, false));
 
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	/// <summary>
@@ -599,7 +599,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 			addRange(897, 1024);
 
 		request.Document = packets;
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	void m_void_shortAddressChanged(object sender, EventArgs e)
@@ -609,14 +609,14 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 
 	void m_void_sendDccProbe(object sender, EventArgs e)
 	{
-		if (m_cs.nativeHook != null)
-			m_cs.nativeHook.Send(new ProbePacket(true));
+		if (m_owner.nativeHook != null)
+			m_owner.nativeHook.Send(new ProbePacket(true));
 	}
 
 	void m_void_sendDccDebugMode(object sender, EventArgs e)
 	{
-		if (m_cs.nativeHook != null)
-			m_cs.nativeHook.Send(new DebugModeMessage(true));
+		if (m_owner.nativeHook != null)
+			m_owner.nativeHook.Send(new DebugModeMessage(true));
 	}
 
 	void m_void_dccBitChanged(object sender, EventArgs e)
@@ -653,23 +653,23 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	/// Updates an entry that is already listed after a write and unchecks it, so a repeated list
 	/// write skips entries that are done. An index that is not listed is ignored.
 	/// </summary>
-	public void ShowSx2paFrame(Packet a)
+	public void ShowSx2paFrame(Packet packet)
 	{
-		if (a == null)
+		if (packet == null)
 			throw new ArgumentNullException(StringResolver.ResolveString(-520120326));
 
 		int _int_index;
 		byte _b_value;
 
-		if (a.GetPayload() is ChannelValueFrame)
+		if (packet.GetPayload() is ChannelValueFrame)
 		{
-			_int_index = ((ChannelValueFrame)a.GetPayload()).GetNumber();
-			_b_value = ((ChannelValueFrame)a.GetPayload()).GetValue();
+			_int_index = ((ChannelValueFrame)packet.GetPayload()).GetNumber();
+			_b_value = ((ChannelValueFrame)packet.GetPayload()).GetValue();
 		}
-		else if (a.GetPayload() is ExtendedSendCommand)
+		else if (packet.GetPayload() is ExtendedSendCommand)
 		{
-			_int_index = ((ExtendedSendCommand)a.GetPayload()).GetNumber();
-			_b_value = ((ExtendedSendCommand)a.GetPayload()).GetValue();
+			_int_index = ((ExtendedSendCommand)packet.GetPayload()).GetNumber();
+			_b_value = ((ExtendedSendCommand)packet.GetPayload()).GetValue();
 		}
 		else
 			throw new InvalidOperationException();
@@ -693,7 +693,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		else
 			request.Document = new Packet(new ExtendedSendCommand((byte)(numDccIndex.Value < 100 ? 9 : 12), (int)numDccIndex.Value, (int)numDccNumber.Value, (byte)numDccValue.Value, false));
 
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	/// <summary>
@@ -716,14 +716,14 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		}
 
 		request.Document = packets;
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	void m_void_readSx1Extended(object sender, EventArgs e) 
 	{
 		ProgramWindow.WorkItem request = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.ReadSx1Extended);
 		request.Document = new Packet(new ExternalHeaderWriter(false));
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	void m_void_writeSx1Extended(object sender, EventArgs e) 
@@ -744,7 +744,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		value |= (byte)(((int)numSx1ExtendedCount.Value - 1) << 6);
 		ProgramWindow.WorkItem request = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.WriteSx1Extended);
 		request.Document = new Packet(new SingleByteMessage(value, false));
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	/// <summary>
@@ -752,36 +752,36 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	/// of the first value, and the second value holds fields of 3, 3 and 2 bits, with the last
 	/// field stored as count - 1.
 	/// </summary>
-	public void ShowDccStatusFrame(Packet a) 
+	public void ShowDccStatusFrame(Packet packet) 
 	{
-		if (a == null)
+		if (packet == null)
 			throw new ArgumentNullException(StringResolver.ResolveString(-520120331));
 
-		numSx1Address.Value = a.GetValue() & 127;
-		chkSx1AddressBit7.Checked = ((a.GetValue() & 128) != 0);
-		numSx1Field1.Value = a.GetSecondValue() & 7;
-		numSx1Field2.Value = (a.GetSecondValue() >> 3) & 7;
-		numSx1Field3.Value = ((a.GetSecondValue() >> 6) & 3) + 1;
+		numSx1Address.Value = packet.GetValue() & 127;
+		chkSx1AddressBit7.Checked = ((packet.GetValue() & 128) != 0);
+		numSx1Field1.Value = packet.GetSecondValue() & 7;
+		numSx1Field2.Value = (packet.GetSecondValue() >> 3) & 7;
+		numSx1Field3.Value = ((packet.GetSecondValue() >> 6) & 3) + 1;
 	}
 
-	public void ShowDccDirectionFrame(Packet a)
+	public void ShowDccDirectionFrame(Packet packet)
 	{
-		if (a == null)
+		if (packet == null)
 			throw new ArgumentNullException(StringResolver.ResolveString(-520120352));
 
-		chkSx1ExtendedBit2Clear.Checked = ((a.GetSecondValue() & 4) == 0);
-		chkSx1ExtendedBit0.Checked = ((a.GetSecondValue() & 1) != 0);
-		chkSx1ExtendedBit1.Checked = ((a.GetSecondValue() & 2) != 0);
+		chkSx1ExtendedBit2Clear.Checked = ((packet.GetSecondValue() & 4) == 0);
+		chkSx1ExtendedBit0.Checked = ((packet.GetSecondValue() & 1) != 0);
+		chkSx1ExtendedBit1.Checked = ((packet.GetSecondValue() & 2) != 0);
 		// A type field of 0 gives index -1, which clears the combo selection.
-		cmbSx1ExtendedType.SelectedIndex = ((a.GetSecondValue() >> 3) & 7) - 1;
-		numSx1ExtendedCount.Value = ((a.GetSecondValue() >> 6) & 3) + 1;
+		cmbSx1ExtendedType.SelectedIndex = ((packet.GetSecondValue() >> 3) & 7) - 1;
+		numSx1ExtendedCount.Value = ((packet.GetSecondValue() >> 6) & 3) + 1;
 	}
 
 	void m_void_readSx1Basic(object sender, EventArgs e)
 	{
 		ProgramWindow.WorkItem request = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.ReadSx1Basic);
 		request.Document = new Packet(new StatusRequestFrame(false));
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	void m_void_writeSx1Basic(object sender, EventArgs e)
@@ -797,7 +797,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 
 		ProgramWindow.WorkItem request = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.WriteSx1Basic);
 		request.Document = new Packet(new ExtendedCommand(first, second, false));
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	void m_void_readSx2Address(object sender, EventArgs e)
@@ -810,7 +810,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		packets.Add(new Packet(new SizedHeaderWriter(2, false)));
 		packets.Add(new Packet(new SizedHeaderWriter(3, false)));
 		request.Document = packets;
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 		m_list_SX2AddressPackets = packets;
 	}
 
@@ -824,7 +824,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		packets.Add(new Packet(new ValueFrame(2, (byte)(numSx2Address.Value / 100), false)));
 		packets.Add(new Packet(new ValueFrame(3, (byte)numSx2Extra.Value, false)));
 		request.Document = packets;
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	public void ApplySx2paReadResult()
@@ -860,7 +860,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 
 	void m_void_cancelSx2Request(object sender, EventArgs e)
 	{
-		m_cs.CancelBackground();
+		m_owner.CancelBackground();
 	}
 
 	public void ClearSx2paList()
@@ -964,9 +964,9 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 			}
 			_streamreader_file.Close();
 
-			SAVEm_void_X2(_s_filename);
+			m_void_addRecentSx2File(_s_filename);
 		}
-		catch (Exception ex) { m_cs.ShowError(Resources2.ResourceText60(), ex); }
+		catch (Exception ex) { m_owner.ShowError(Resources2.ResourceText60(), ex); }
 		finally { m_bool_ignoreCheckStateEvents = false; }
 		UpdateSx2CheckAllState();
 	}
@@ -1004,10 +1004,10 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 
 				_streamwriter_file.Flush();
 				_streamwriter_file.Close();
-				SAVEm_void_X2(saveFileDialog.FileName);
+				m_void_addRecentSx2File(saveFileDialog.FileName);
 			}
 		}
-		catch (Exception ex) { m_cs.ShowError(Resources2.ResourceText61(), ex); }
+		catch (Exception ex) { m_owner.ShowError(Resources2.ResourceText61(), ex); }
 	}
 
 	void m_void_changePACVDisplayMode(object sender, EventArgs e) 
@@ -1027,26 +1027,26 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 	/// The parameter number comes from the header size of the read packet. The payload must be a
 	/// SizedHeaderWriter, otherwise the cast throws.
 	/// </summary>
-	public void ShowSx2paEntry(Packet a)
+	public void ShowSx2paEntry(Packet packet)
 	{
-		if (a == null)
+		if (packet == null)
 			throw new ArgumentNullException(StringResolver.ResolveString(-520122320));
 
-		int _int_index = ((SizedHeaderWriter)a.GetPayload()).GetSize();
+		int _int_index = ((SizedHeaderWriter)packet.GetPayload()).GetSize();
 
 		numSx2Number.Value = _int_index;
-		numSx2Value.Value = a.GetValue();
+		numSx2Value.Value = packet.GetValue();
 
 		ListViewItem _listviewitem;
 		if (m_dict_SX2PAs.TryGetValue(_int_index, out _listviewitem))
 		{
-			_listviewitem.SubItems[1].Text = a.GetValue().ToString();
-			_listviewitem.Tag = new KeyValuePair<int, byte>(_int_index, a.GetValue());
+			_listviewitem.SubItems[1].Text = packet.GetValue().ToString();
+			_listviewitem.Tag = new KeyValuePair<int, byte>(_int_index, packet.GetValue());
 		}
 		else
 		{
-			_listviewitem = new ListViewItem(new string[] { _int_index.ToString(StringResolver.ResolveString(-520120424)), a.GetValue().ToString() });
-			_listviewitem.Tag = new KeyValuePair<int, byte>(_int_index, a.GetValue());
+			_listviewitem = new ListViewItem(new string[] { _int_index.ToString(StringResolver.ResolveString(-520120424)), packet.GetValue().ToString() });
+			_listviewitem.Tag = new KeyValuePair<int, byte>(_int_index, packet.GetValue());
 			m_dict_SX2PAs.Add(_int_index, lvwPAs.Items.Add(_listviewitem));
 		}
 
@@ -1062,7 +1062,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		{
 			ProgramWindow.WorkItem request = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.ReadSx2Parameter);
 			request.Document = new Packet(new SizedHeaderWriter((int)numSx2Number.Value, false));
-			m_cs.EnqueueWork(request);
+			m_owner.EnqueueWork(request);
 			return;
 		}
 
@@ -1102,7 +1102,7 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 				addRange(897, 1024);
 
 			request.Document = packets;
-			m_cs.EnqueueWork(request);
+			m_owner.EnqueueWork(request);
 			return;
 		}
 
@@ -1126,14 +1126,14 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 
 	void m_void_sendSx2Probe(object sender, EventArgs e)
 	{
-		if (m_cs.nativeHook != null)
-			m_cs.nativeHook.Send(new ProbePacket(true));
+		if (m_owner.nativeHook != null)
+			m_owner.nativeHook.Send(new ProbePacket(true));
 	}
 
 	void m_void_sendSx2DebugMode(object sender, EventArgs e)
 	{
-		if (m_cs.nativeHook != null)
-			m_cs.nativeHook.Send(new DebugModeMessage(true));
+		if (m_owner.nativeHook != null)
+			m_owner.nativeHook.Send(new DebugModeMessage(true));
 	}
 
 	void m_void_sx2BitChanged(object sender, EventArgs e)
@@ -1162,23 +1162,23 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		chkSx2Bit0.Checked = ((v & 1) != 0);
 	}
 
-	public void ShowSx2paValueFrame(Packet a)
+	public void ShowSx2paValueFrame(Packet packet)
 	{
-		if (a == null)
+		if (packet == null)
 			throw new ArgumentNullException(StringResolver.ResolveString(-520122325));
 
 		int _int_index;
 		byte _b_value;
 
-		if (a.GetPayload() is ValueFrame)
+		if (packet.GetPayload() is ValueFrame)
 		{
-			_int_index = ((ValueFrame)a.GetPayload()).GetNumber();
-			_b_value = ((ValueFrame)a.GetPayload()).GetValue();
+			_int_index = ((ValueFrame)packet.GetPayload()).GetNumber();
+			_b_value = ((ValueFrame)packet.GetPayload()).GetValue();
 		}
-		else if (a.GetPayload() is ExtendedSendCommand)
+		else if (packet.GetPayload() is ExtendedSendCommand)
 		{
-			_int_index = ((ExtendedSendCommand)a.GetPayload()).GetNumber();
-			_b_value = ((ExtendedSendCommand)a.GetPayload()).GetValue();
+			_int_index = ((ExtendedSendCommand)packet.GetPayload()).GetNumber();
+			_b_value = ((ExtendedSendCommand)packet.GetPayload()).GetValue();
 		}
 		else
 			throw new InvalidOperationException();
@@ -1202,26 +1202,26 @@ internal sealed partial class DecoderProgrammerPanel : UserControl
 		else
 			request.Document = new Packet(new ExtendedSendCommand(4, (int)numSx2Index.Value, (int)numSx2Number.Value, (byte)numSx2Value.Value, false));
 
-		m_cs.EnqueueWork(request);
+		m_owner.EnqueueWork(request);
 	}
 
 	void m_void_replacePAsCollection(object sender, EventArgs e) 
 	{
 		ProgramWindow.WorkItem request = new ProgramWindow.WorkItem(ProgramWindow.TaskKind.WriteSx2Parameters);
-		List<Packet> ec1 = new List<Packet>();
+		List<Packet> packets = new List<Packet>();
 		KeyValuePair<int, byte> tag;
 
 		foreach (ListViewItem _listviewitem in lvwPAs.CheckedItems)
 		{
 			tag = (KeyValuePair<int, byte>)_listviewitem.Tag;
 			if (!chkSx2Indexed.Checked)
-				ec1.Add(new Packet(new ValueFrame(tag.Key, tag.Value, false)));
+				packets.Add(new Packet(new ValueFrame(tag.Key, tag.Value, false)));
 			else
-				ec1.Add(new Packet(new ExtendedSendCommand(4, (int)numSx2Index.Value, tag.Key, tag.Value, false)));
+				packets.Add(new Packet(new ExtendedSendCommand(4, (int)numSx2Index.Value, tag.Key, tag.Value, false)));
 		}
 
-		request.Document = ec1;
-		m_cs.EnqueueWork(request);
+		request.Document = packets;
+		m_owner.EnqueueWork(request);
 	}
 
 	void m_void_tabChanged(object sender, EventArgs e)
