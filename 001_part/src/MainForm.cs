@@ -244,11 +244,11 @@ internal sealed class MainForm : Form
 	public void WriteToDecoder(byte[] bundle, Action<ProgressInfo> report)
 	{
 		int blocks = (bundle.Length + 55) / 56;
-		report(new ProgressInfo { Item = ProgressStage.chq });
+		report(new ProgressInfo { Item = ProgressStage.Probe });
 		Send(new HeaderWriter());
-		report(new ProgressInfo { Item = ProgressStage.chr });
+		report(new ProgressInfo { Item = ProgressStage.SetMode });
 		Send(new UpdateModeSetting(ObveZa.Sound.UpdateMode.SoundProjectDecoder, false));
-		report(new ProgressInfo { Item = ProgressStage.chs });
+		report(new ProgressInfo { Item = ProgressStage.BlockCount });
 		Send(new MessageHeaderWriter(blocks, false));
 		DateTime start = DateTime.Now;
 		for (int i = 0; i < blocks; i++)
@@ -257,7 +257,7 @@ internal sealed class MainForm : Form
 			for (int n = 0; n < block.Length; n++) block[n] = 0xFF;
 			Array.Copy(bundle, i * 56, block, 0, Math.Min(56, bundle.Length - i * 56));
 			Send(new KeyBlobEntry(i * 56, block, false, false));
-			report(new ProgressInfo { Item = ProgressStage.chw, CurrentCount = i + 1, TotalCount = blocks, Timestamp = start });
+			report(new ProgressInfo { Item = ProgressStage.WriteBlock, CurrentCount = i + 1, TotalCount = blocks, Timestamp = start });
 		}
 	}
 
@@ -413,6 +413,6 @@ internal sealed class MainForm : Form
 
 	public enum ProgressStage
 	{
-		chq, chr, chs, chw, chu, chx, chv, ciq, cit, ciw, ciu, cix
+		Probe, SetMode, BlockCount, WriteBlock, chu, chx, chv, ciq, cit, ciw, ciu, cix
 	}
 }

@@ -61,16 +61,16 @@ internal sealed class ProgressForm : System.Windows.Forms.Form
 		// Stages not listed here leave the previous stage text in place.
 		switch (info.Item)
 		{
-		case MainForm.ProgressStage.chq:
+		case MainForm.ProgressStage.Probe:
 			stageLabel.Text = AppIcons.dlf();
 			break;
-		case MainForm.ProgressStage.chr:
+		case MainForm.ProgressStage.SetMode:
 			stageLabel.Text = AppIcons.dli();
 			break;
-		case MainForm.ProgressStage.chs:
+		case MainForm.ProgressStage.BlockCount:
 			stageLabel.Text = AppIcons.dlz();
 			break;
-		case MainForm.ProgressStage.chw:
+		case MainForm.ProgressStage.WriteBlock:
 			stageLabel.Text = AppIcons.dlo();
 			break;
 		case MainForm.ProgressStage.chu:

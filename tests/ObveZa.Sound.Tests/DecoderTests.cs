@@ -50,7 +50,7 @@ public class DecoderTests
 					new[] { frames[0].Take(3), frames[1].Take(3), frames[2].Take(5) }.SelectMany(f => f).ToArray());
 				Assert.Equal(bundle.Concat(Enumerable.Repeat((byte)0xFF, 56 - bundle.Length)), frames[3].Skip(6).Take(56));
 				Assert.Equal(new byte[] { 0xBE, 3, 0x51, 0, 0, 0 }, frames[3].Take(6));
-				Assert.Equal(MainForm.ProgressStage.chw, stages.Last().Item);
+				Assert.Equal(MainForm.ProgressStage.WriteBlock, stages.Last().Item);
 			}
 		}
 		finally
@@ -74,7 +74,7 @@ public class DecoderTests
 			{
 				List<MainForm.ProgressInfo> stages = new List<MainForm.ProgressInfo>();
 				Assert.Throws<TimeoutException>(() => form.WriteToDecoder(form.ProjectBundle(), stages.Add));
-				Assert.Equal(MainForm.ProgressStage.chq, stages.Single().Item);
+				Assert.Equal(MainForm.ProgressStage.Probe, stages.Single().Item);
 			}
 		}
 		finally
