@@ -657,13 +657,13 @@ internal sealed partial class HomePanel : UserControl
     {
         // Nothing happens when there is no connection.
         if (mForm.GetConnection() != null)
-            mForm.GetConnection().le(false);
+            mForm.GetConnection().SetTrackPower(false);
     }
 
     private void DccConnectionEnableClick(object sender, EventArgs e)
     {
         if (mForm.GetConnection() != null)
-            mForm.GetConnection().le(true);
+            mForm.GetConnection().SetTrackPower(true);
     }
 
     /// <summary>
@@ -1219,13 +1219,13 @@ internal sealed partial class HomePanel : UserControl
     private void Sx2paConnectionDisableClick(object sender, EventArgs e)
     {
         if (mForm.GetConnection() != null)
-            mForm.GetConnection().le(false);
+            mForm.GetConnection().SetTrackPower(false);
     }
 
     private void Sx2paConnectionEnableClick(object sender, EventArgs e)
     {
         if (mForm.GetConnection() != null)
-            mForm.GetConnection().le(true);
+            mForm.GetConnection().SetTrackPower(true);
     }
 
     /// <summary>

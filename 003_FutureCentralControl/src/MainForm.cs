@@ -95,10 +95,10 @@ internal sealed partial class MainForm : Form
 	{
 		if (this.device != null && this.device.IsSendReady() == false)
 		{
-			// Supported from ll = 1, lm = 13 on, with the major number compared first: ll = 2, lm = 5
-			// passes, ll = 1, lm = 13 passes. While the device is null or IsSendReady() is true,
+			// Supported from Major = 1, Minor = 13 on, with the major number compared first: Major = 2, Minor = 5
+			// passes, Major = 1, Minor = 13 passes. While the device is null or IsSendReady() is true,
 			// the last computed result is returned unchanged, and it starts as false.
-			if (this.device.GetDeviceInfo().ll > 1 || (this.device.GetDeviceInfo().ll == 1 && this.device.GetDeviceInfo().lm >= 13))
+			if (this.device.GetDeviceInfo().Major > 1 || (this.device.GetDeviceInfo().Major == 1 && this.device.GetDeviceInfo().Minor >= 13))
 				this.versionSupported = true;
 			else
 				this.versionSupported = false;

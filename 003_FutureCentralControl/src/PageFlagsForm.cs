@@ -47,97 +47,97 @@ internal sealed class PageFlagsForm: Form {
 		return;
 	}
 	private void Flag5OnCheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
 			// Sets bit 0x20 whatever its current state; the off box clears it with mask 0xdf, so
 			// ticking either box is never a toggle.
-			this.mainForm.GetConnection().le(0x00, this.pageAddress, (byte) (this.flags | 0x20));
+			this.mainForm.GetConnection().SetChannelValue(0x00, this.pageAddress, (byte) (this.flags | 0x20));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void GlobalCheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(this.globalCheckBox.Checked);
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetTrackPower(this.globalCheckBox.Checked);
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Bit0CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
 			// Each bit box toggles one bit of the register at pageAddress + 1 with XOR, starting
 			// from the last value read, not from the box state. A byte page address of 0xff wraps
 			// this to 0x00.
-			this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x01));
+			this.mainForm.GetConnection().SetChannelValue(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x01));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Bit1CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x02));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x02));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Bit2CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x04));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x04));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Bit3CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x08));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x08));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Bit4CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x10));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x10));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Bit5CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x20));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x20));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Bit6CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x40));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x40));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Bit7CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x80));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, (byte) (this.pageAddress + 0x01), (byte) (this.bits ^ 0x80));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Flag7CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, this.pageAddress, (byte) (this.flags ^ 0x80));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, this.pageAddress, (byte) (this.flags ^ 0x80));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Flag5OffCheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, this.pageAddress, (byte) (this.flags & 0xdf));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, this.pageAddress, (byte) (this.flags & 0xdf));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void Flag6CheckBox_CheckedChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.mainForm.GetConnection().le(0x00, this.pageAddress, (byte) (this.flags ^ 0x40));
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.mainForm.GetConnection().SetChannelValue(0x00, this.pageAddress, (byte) (this.flags ^ 0x40));
 		}
 		this.valueTrackBar.Focus();
 		return;
@@ -148,11 +148,11 @@ internal sealed class PageFlagsForm: Form {
 		return;
 	}
 	private void PageFlagsForm_Shown(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
 			// Reads both registers before the first UpdateControls so the form opens with device
 			// values. If there is no usable connection, flags and bits stay 0.
-			this.flags = this.mainForm.GetConnection().le(0x00, this.pageAddress);
-			this.bits = this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01));
+			this.flags = this.mainForm.GetConnection().GetChannelValue(0x00, this.pageAddress);
+			this.bits = this.mainForm.GetConnection().GetChannelValue(0x00, (byte) (this.pageAddress + 0x01));
 		}
 		this.UpdateControls();
 		// The timer starts only after the first read and update, so no tick can run before the
@@ -162,9 +162,9 @@ internal sealed class PageFlagsForm: Form {
 		return;
 	}
 	private void ClearButton_Click(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
 			// Clears the low five value bits and keeps the flag bits 5 to 7.
-			this.mainForm.GetConnection().le(0x00, this.pageAddress, (byte) (this.flags & 0xe0));
+			this.mainForm.GetConnection().SetChannelValue(0x00, this.pageAddress, (byte) (this.flags & 0xe0));
 		}
 		this.valueTrackBar.Focus();
 		return;
@@ -185,9 +185,9 @@ internal sealed class PageFlagsForm: Form {
 	private void RefreshTimer_Tick(object sender, EventArgs e) {
 		// There is no updating check here because UpdateControls makes its own. The cached
 		// registers are refreshed even while an update is in progress.
-		if (this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
-			this.flags = this.mainForm.GetConnection().le(0x00, this.pageAddress);
-			this.bits = this.mainForm.GetConnection().le(0x00, (byte) (this.pageAddress + 0x01));
+		if (this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
+			this.flags = this.mainForm.GetConnection().GetChannelValue(0x00, this.pageAddress);
+			this.bits = this.mainForm.GetConnection().GetChannelValue(0x00, (byte) (this.pageAddress + 0x01));
 		}
 		this.UpdateControls();
 		return;
@@ -198,30 +198,30 @@ internal sealed class PageFlagsForm: Form {
 		this.ValueTrackBar_ValueChanged(sender, e);
 	}
 	private void ValueTrackBar_ValueChanged(object sender, EventArgs e) {
-		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().lg()) {
+		if (!this.updating && this.mainForm.GetConnection() != null && !this.mainForm.GetConnection().IsLinkClosed()) {
 			// Keeps the top three flag bits (0xe0) and replaces the low five with the slider
 			// value, which must fit in 0x00..0x1f. Example: flags 0xa3 with slider 7 writes 0xa7.
-			this.mainForm.GetConnection().le(0x00, this.pageAddress, (byte) ((this.flags & 0xe0) | (byte) this.valueTrackBar.Value));
+			this.mainForm.GetConnection().SetChannelValue(0x00, this.pageAddress, (byte) ((this.flags & 0xe0) | (byte) this.valueTrackBar.Value));
 		}
 		this.valueTrackBar.Focus();
 		return;
 	}
 	private void UpdateControls() {
-		// With no connection, or when lg() is true, the controls keep their last values and the
+		// With no connection, or when IsLinkClosed() is true, the controls keep their last values and the
 		// shown caches stay unchanged.
-		if (this.updating || this.mainForm.GetConnection() == null || this.mainForm.GetConnection().lg()) {
+		if (this.updating || this.mainForm.GetConnection() == null || this.mainForm.GetConnection().IsLinkClosed()) {
 			return;
 		}
 		// Set before any control is touched so the CheckedChanged and ValueChanged handlers see it
 		// and do not write the displayed value back to the device.
 		this.updating = true;
 		try {
-			var globalState = this.mainForm.GetConnection().le();
+			var globalState = this.mainForm.GetConnection().IsTrackPowerOn();
 			// The shown state starts as null, so the first call always fills the control; later
 			// calls touch it only when the device value changes.
 			if (!globalState.Equals(this.shownGlobalState)) {
-				this.globalCheckBox.Checked = this.mainForm.GetConnection().le();
-				this.shownGlobalState = (bool?) this.mainForm.GetConnection().le();
+				this.globalCheckBox.Checked = this.mainForm.GetConnection().IsTrackPowerOn();
+				this.shownGlobalState = (bool?) this.mainForm.GetConnection().IsTrackPowerOn();
 			}
 			// Controls are reassigned only when the register differs from what is shown, so a 75
 			// ms refresh does not reset the slider while the user is moving it.

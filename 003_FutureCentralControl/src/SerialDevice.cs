@@ -32,10 +32,10 @@ internal sealed class SerialDevice : IDisposable
 	/// </summary>
 	public sealed class DeviceInfo
 	{
-		public int ll;
-		public int lm;
-		public int MajorVersion { get { return ll; } }
-		public int MinorVersion { get { return lm; } }
+		public int Major;
+		public int Minor;
+		public int MajorVersion { get { return Major; } }
+		public int MinorVersion { get { return Minor; } }
 	}
 
 	/// <summary>
@@ -107,8 +107,8 @@ internal sealed class SerialDevice : IDisposable
 			DeviceRequest version = new DeviceRequest(0, 0, 0, 0, 2, true);
 			if (!Exchange(version))
 				throw new TimeoutException();
-			info.ll = version.GetBuffer()[0];
-			info.lm = version.GetBuffer()[1];
+			info.Major = version.GetBuffer()[0];
+			info.Minor = version.GetBuffer()[1];
 		}
 		catch
 		{
@@ -126,7 +126,7 @@ internal sealed class SerialDevice : IDisposable
 	/// True once the link is closed: the port failed or the worker stopped.
 	/// </summary>
 	public bool IsSendReady() { return closed; }
-	public bool lg() { return IsSendReady(); }
+	public bool IsLinkClosed() { return IsSendReady(); }
 	public bool IsClosed() { return IsSendReady(); }
 
 	/// <summary>
@@ -136,7 +136,7 @@ internal sealed class SerialDevice : IDisposable
 
 	public bool GetStatusFlag() { return power; }
 	public bool GetAccessRegisters() { return GetStatusFlag(); }
-	public bool le() { return GetStatusFlag(); }
+	public bool IsTrackPowerOn() { return GetStatusFlag(); }
 
 	/// <summary>
 	/// Track power on or off (bus 0 channel 127, bit 7).
@@ -147,21 +147,21 @@ internal sealed class SerialDevice : IDisposable
 		EnqueueMessage(new ControlCommand(0, 127 | 128, (byte)(enabled ? 128 : 0), true));
 	}
 	public void SetAccessRegisters(bool enabled) { SetOutputEnabled(enabled); }
-	public void le(bool enabled) { SetOutputEnabled(enabled); }
+	public void SetTrackPower(bool enabled) { SetOutputEnabled(enabled); }
 
 	/// <summary>
 	/// The mirrored value of a bus channel.
 	/// </summary>
 	public byte GetValue(byte bus, byte address) { return channels[bus, address]; }
 	public byte ReadFlags(byte bus, byte address) { return GetValue(bus, address); }
-	public byte le(byte bus, byte address) { return GetValue(bus, address); }
+	public byte GetChannelValue(byte bus, byte address) { return GetValue(bus, address); }
 
 	public void WriteFlags(byte bus, byte address, byte value)
 	{
 		channels[bus, address] = value;
 		EnqueueMessage(new ControlCommand(bus, (byte)(address | 128), value, true));
 	}
-	public void le(byte bus, byte address, byte value) { WriteFlags(bus, address, value); }
+	public void SetChannelValue(byte bus, byte address, byte value) { WriteFlags(bus, address, value); }
 
 	public ChannelState GetChannelState(int slot)
 	{

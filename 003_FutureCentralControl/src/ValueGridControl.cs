@@ -24,9 +24,9 @@ internal sealed class ValueGridControl : UserControl
 
         // 确实调用界面初始化
         InitializeComponent();
-        // The grid is enabled only while a connection exists and lg() is false, checked once at
+        // The grid is enabled only while a connection exists and IsLinkClosed() is false, checked once at
         // construction.
-        grid.Enabled = mainForm.GetConnection() != null && !mainForm.GetConnection().lg();
+        grid.Enabled = mainForm.GetConnection() != null && !mainForm.GetConnection().IsLinkClosed();
     }
 
     // DataGridView 点击事件
@@ -110,13 +110,13 @@ internal sealed class ValueGridControl : UserControl
         {
             refreshing = true;
             if (mainForm.GetConnection() != null)
-                if (!mainForm.GetConnection().lg())
+                if (!mainForm.GetConnection().IsLinkClosed())
                     for (var row = 15; row >= 0; row--)
                     {
                         // Grid row 0 holds register row 15, mirroring ControlLoad.
                         var gridRow = grid.Rows[15 - row];
                         for (var column = 0; column < 7; column++)
-                            UpdateCell(gridRow.Cells[column * 2 + 1], mainForm.GetConnection().le(systemNo, (byte)((6 - column) * 16 + row)));
+                            UpdateCell(gridRow.Cells[column * 2 + 1], mainForm.GetConnection().GetChannelValue(systemNo, (byte)((6 - column) * 16 + row)));
                     }
         }
         finally
