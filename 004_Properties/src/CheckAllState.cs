@@ -37,7 +37,7 @@ internal sealed partial class DecoderProgrammerPanel
 
 internal sealed partial class FrequencyListControl
 {
-	private void bfa()
+	private void UpdateCheckAllState()
 	{
 		if (ignoreItemChecked)
 			return;

@@ -54,13 +54,13 @@ internal sealed partial class FrequencyListControl : UserControl
 	/// The owning window is required because reads, writes, cancel and error reports all go through
 	/// it.
 	/// </summary>
-	public FrequencyListControl(ProgramWindow a)
+	public FrequencyListControl(ProgramWindow owner)
 	{
-		if (a == null)
+		if (owner == null)
 		{
 			throw new System.ArgumentNullException(StringResolver.ResolveString(-520112667));
 		}
-		this.deviceControlForm = a;
+		this.deviceControlForm = owner;
 		this.InitializeComponent();
 		// Sorts rows by the numeric key in the tag rather than by display text.
 		this.listView.ListViewItemSorter = new FrequencyListControl.ItemKeyComparer();
@@ -82,20 +82,20 @@ internal sealed partial class FrequencyListControl : UserControl
 	/// Keeps at most 10 entries with the most recent first. Reopening an existing entry moves it to
 	/// the front.
 	/// </summary>
-	private void InsertFileInLastUsedList(string a)
+	private void InsertFileInLastUsedList(string path)
 	{
 		if (Properties.Settings.Default.LastSUSICVFiles == null)
 		{
 			Properties.Settings.Default.LastSUSICVFiles = new List<string>(10);
 		}
-		int b = Properties.Settings.Default.LastSUSICVFiles.IndexOf(a);
+		int index = Properties.Settings.Default.LastSUSICVFiles.IndexOf(path);
 		// Index 0 is already at the front, so nothing moves. Only -1 adds a new entry.
-		if (b > 0)
+		if (index > 0)
 		{
-			Properties.Settings.Default.LastSUSICVFiles.RemoveAt(b);
-			Properties.Settings.Default.LastSUSICVFiles.Insert(0, a);
+			Properties.Settings.Default.LastSUSICVFiles.RemoveAt(index);
+			Properties.Settings.Default.LastSUSICVFiles.Insert(0, path);
 		}
-		else if (b == -1)
+		else if (index == -1)
 		{
 			// Drops the oldest entry before inserting, so the count never exceeds 10. For example,
 			// 10 entries plus a new one still gives 10.
@@ -103,7 +103,7 @@ internal sealed partial class FrequencyListControl : UserControl
 			{
 				Properties.Settings.Default.LastSUSICVFiles.RemoveAt(9);
 			}
-			Properties.Settings.Default.LastSUSICVFiles.Insert(0, a);
+			Properties.Settings.Default.LastSUSICVFiles.Insert(0, path);
 		}
 		this.FntRgstrationLoadUsedList();
 	}
@@ -115,7 +115,7 @@ internal sealed partial class FrequencyListControl : UserControl
 	{
 		this.items.Clear();
 		this.listView.Items.Clear();
-		this.bfa();
+		this.UpdateCheckAllState();
 	}
 	private void BtnClearClick(object a, EventArgs b)
 	{
@@ -146,7 +146,7 @@ internal sealed partial class FrequencyListControl : UserControl
 		{
 			this.ignoreItemChecked = false;
 		}
-		this.bfa();
+		this.UpdateCheckAllState();
 	}
 	private void ListViewDoubleClick(object a, EventArgs b)
 	{
@@ -161,7 +161,7 @@ internal sealed partial class FrequencyListControl : UserControl
 	}
 	private void ListViewItemChecked(object a, ItemCheckedEventArgs b)
 	{
-		this.bfa();
+		this.UpdateCheckAllState();
 	}
 	/// <summary>
 	/// Clears the list, then reads lines of the form "number;value". Lines whose number is outside
@@ -218,7 +218,7 @@ internal sealed partial class FrequencyListControl : UserControl
 		}
 		// Recomputes the summary state after the flag is cleared. It runs on both success and
 		// failure.
-		this.bfa();
+		this.UpdateCheckAllState();
 	}
 	private void MnItOpenFileClick(object a, EventArgs b)
 	{
@@ -267,28 +267,28 @@ internal sealed partial class FrequencyListControl : UserControl
 	/// A value read from the device updates both editors and either replaces the matching row or
 	/// adds a new one.
 	/// </summary>
-	public void UpdateEntry(Packet a)
+	public void UpdateEntry(Packet packet)
 	{
-		if (a == null)
+		if (packet == null)
 		{
 			throw new System.ArgumentNullException(StringResolver.ResolveString(-520112585));
 		}
-		// The packet content is expected to be an Address here. Its boe() gives the row key.
-		int c = ((Address)a.GetPayload()).GetNumber();
+		// The packet content is expected to be an Address here. Its GetNumber() gives the row key.
+		int c = ((Address)packet.GetPayload()).GetNumber();
 		this.nudFrequencyValue.Value = (decimal)c;
-		this.nudVolumeValue.Value = (decimal)a.GetValue();
+		this.nudVolumeValue.Value = (decimal)packet.GetValue();
 		ListViewItem b;
 		if (this.items.TryGetValue(c, out b))
 		{
-			b.SubItems[1].Text = a.GetValue().ToString();
-			b.Tag = new KeyValuePair<int, byte>(c, a.GetValue());
+			b.SubItems[1].Text = packet.GetValue().ToString();
+			b.Tag = new KeyValuePair<int, byte>(c, packet.GetValue());
 		}
 		else
 		{
 			string[] d = new string[2]; d[0] = c.ToString(StringResolver.ResolveString(-520120424));
-			d[1] = a.GetValue().ToString();
+			d[1] = packet.GetValue().ToString();
 			b = new ListViewItem(d);
-			b.Tag = new KeyValuePair<int, byte>(c, a.GetValue());
+			b.Tag = new KeyValuePair<int, byte>(c, packet.GetValue());
 			this.items.Add(c, this.listView.Items.Add(b));
 		}
 		// Scrolls the list so the updated row is visible.
@@ -362,15 +362,15 @@ internal sealed partial class FrequencyListControl : UserControl
 	/// <summary>
 	/// Only updates rows that already exist. A status for an unknown number is ignored.
 	/// </summary>
-	public void ApplyStatus(Packet a)
+	public void ApplyStatus(Packet packet)
 	{
-		if (a == null)
+		if (packet == null)
 		{
 			throw new System.ArgumentNullException(StringResolver.ResolveString(-520112606));
 		}
 		// For this packet, GetSize holds the row number and GetFlags holds the value.
-		int c = ((ConfigMessage)a.GetPayload()).GetSize();
-		byte b = ((ConfigMessage)a.GetPayload()).GetFlags();
+		int c = ((ConfigMessage)packet.GetPayload()).GetSize();
+		byte b = ((ConfigMessage)packet.GetPayload()).GetFlags();
 		ListViewItem d;
 		if (this.items.TryGetValue(c, out d))
 		{
