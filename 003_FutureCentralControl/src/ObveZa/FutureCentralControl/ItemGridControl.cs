@@ -171,9 +171,9 @@ namespace ObveZa.FutureCentralControl
                                 ValueFormatter.FormatDetail(state.Status, state.Reading, state.Limit));
                             UpdateCell(gridRow.Cells[offset + 6], (ushort)(state.Limit & 128),
                                 (state.Limit & 128) != 0 ? string.Empty : StringResolver.ResolveString(1991883617));
-                            // Devices reporting 1.13 or later (major number first) show all four
+                            // Devices whose version MainForm supports (1.13 or later) show all four
                             // bit bytes; others show two, though the fade still compares all four.
-                            if (mainForm.GetConnection().GetDeviceInfo().MajorVersion > 1 || (mainForm.GetConnection().GetDeviceInfo().MajorVersion == 1 && mainForm.GetConnection().GetDeviceInfo().MinorVersion >= 13))
+                            if (mainForm.IsVersionSupported())
                             {
                                 // All four bytes are packed into one uint so a change in any of
                                 // them restarts the fade.
