@@ -746,15 +746,7 @@ internal sealed partial class DecoderProgrammerPanel2 : UserControl
         // A required build of 0 accepts any build once major and minor match.
         if (build == 0) return true;
 
-        // The build number is compared by its last digit first and then by the remaining digits.
-        // For 117, the digit 7 is compared before 11. Then 118 passes on 8 > 7, and 127 passes on
-        // equal digits and 12 >= 11.
-        int actualLow = actualBuild % 10, low = build % 10;
-
-        if (actualLow > low) return true;
-        if (actualLow < low) return false;
-
-        return actualBuild / 10 >= build / 10;
+        return actualBuild >= build;
     }
 
     /// <summary>

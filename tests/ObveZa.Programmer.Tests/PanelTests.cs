@@ -259,6 +259,20 @@ public class PanelTests : IClassFixture<DeviceFixture>
 	}
 
 	[Fact]
+	public void NewerBuildWithASmallerLastDigitKeepsTheExtendedFormats()
+	{
+		ProgramWindow window = NewWindow();
+		try
+		{
+			window.deviceInfo = new ProgramWindow.Version2(0, 40, 120);
+			DecoderProgrammerPanel2 panel = Panel<DecoderProgrammerPanel2>(window, "m_menuHomeUC_Click", "m_pHomeUC");
+			Assert.True(Field<ComboBox>(panel, "cboFormat").Items.Count > 7);
+			Assert.True(Field<bool>(panel, "supportsExtendedFormats"));
+		}
+		finally { Close(window); }
+	}
+
+	[Fact]
 	public void FeedbackPollingShowsTheSecondReading()
 	{
 		ProgramWindow window = Attached();
