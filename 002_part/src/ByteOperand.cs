@@ -19,35 +19,33 @@ sealed class ByteOperand : ValueBase
         copy.bcu(cjr());
         return copy;
     }
-    public override object Value
+    public override object Value()
     {
-        get
-        {
-            return GetByte();
-        }
-        // Numeric types use unchecked casts that wrap: 300 becomes 44. Floating values are
-        // truncated toward zero, so 3.9 becomes 3.
-        set
-        {
-            if (value is short)
-                SetByte((byte)(short)value);
-            else if (value is int)
-                SetByte((byte)(int)value);
-            else if (value is long)
-                SetByte((byte)(long)value);
-            else if (value is ushort)
-                SetByte((byte)(ushort)value);
-            else if (value is uint)
-                SetByte((byte)(uint)value);
-            else if (value is ulong)
-                SetByte((byte)(ulong)value);
-            else if (value is float)
-                SetByte((byte)(float)value);
-            else if (value is double)
-                SetByte((byte)(double)value);
-            else
-                SetByte(Convert.ToByte(value));
-        }
+        return GetByte();
+    }
+
+    // Numeric types use unchecked casts that wrap: 300 becomes 44. Floating values are
+    // truncated toward zero, so 3.9 becomes 3.
+    public override void Value(object value)
+    {
+        if (value is short)
+            SetByte((byte)(short)value);
+        else if (value is int)
+            SetByte((byte)(int)value);
+        else if (value is long)
+            SetByte((byte)(long)value);
+        else if (value is ushort)
+            SetByte((byte)(ushort)value);
+        else if (value is uint)
+            SetByte((byte)(uint)value);
+        else if (value is ulong)
+            SetByte((byte)(ulong)value);
+        else if (value is float)
+            SetByte((byte)(float)value);
+        else if (value is double)
+            SetByte((byte)(double)value);
+        else
+            SetByte(Convert.ToByte(value));
     }
     /// <summary>
     /// cjr is copied before the switch, so it stays changed even when an unknown code throws.

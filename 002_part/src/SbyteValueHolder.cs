@@ -15,65 +15,63 @@ internal sealed class SbyteValueHolder : ValueBase
 		this.code = value;
 	}
 
-	public override object Value
+	public override object Value()
 	{
-		get
+		return this.GetCode();
+	}
+
+	public override void Value(object value)
+	{
+		// Integer kinds are narrowed by cast, which keeps the low 8 bits, so int 200 becomes
+		// -56 instead of throwing.
+		if (value is byte)
 		{
-			return this.GetCode();
+			this.SetCode((sbyte)((byte)value));
+			return;
 		}
-		set
+		if (value is short)
 		{
-			// Integer kinds are narrowed by cast, which keeps the low 8 bits, so int 200 becomes
-			// -56 instead of throwing.
-			if (value is byte)
-			{
-				this.SetCode((sbyte)((byte)value));
-				return;
-			}
-			if (value is short)
-			{
-				this.SetCode((sbyte)((short)value));
-				return;
-			}
-			if (value is int)
-			{
-				this.SetCode((sbyte)((int)value));
-				return;
-			}
-			if (value is long)
-			{
-				this.SetCode((sbyte)((long)value));
-				return;
-			}
-			if (value is ushort)
-			{
-				this.SetCode((sbyte)((ushort)value));
-				return;
-			}
-			if (value is uint)
-			{
-				this.SetCode((sbyte)((uint)value));
-				return;
-			}
-			if (value is ulong)
-			{
-				this.SetCode((sbyte)((ulong)value));
-				return;
-			}
-			if (value is float)
-			{
-				this.SetCode((sbyte)((float)value));
-				return;
-			}
-			if (value is double)
-			{
-				this.SetCode((sbyte)((double)value));
-				return;
-			}
-			// Any other type goes through Convert.ToSByte, which throws OverflowException for
-			// out-of-range values, unlike the casts above.
-			this.SetCode(Convert.ToSByte(value));
+			this.SetCode((sbyte)((short)value));
+			return;
 		}
+		if (value is int)
+		{
+			this.SetCode((sbyte)((int)value));
+			return;
+		}
+		if (value is long)
+		{
+			this.SetCode((sbyte)((long)value));
+			return;
+		}
+		if (value is ushort)
+		{
+			this.SetCode((sbyte)((ushort)value));
+			return;
+		}
+		if (value is uint)
+		{
+			this.SetCode((sbyte)((uint)value));
+			return;
+		}
+		if (value is ulong)
+		{
+			this.SetCode((sbyte)((ulong)value));
+			return;
+		}
+		if (value is float)
+		{
+			this.SetCode((sbyte)((float)value));
+			return;
+		}
+		if (value is double)
+		{
+			this.SetCode((sbyte)((double)value));
+			return;
+		}
+		// Any other type goes through Convert.ToSByte, which throws OverflowException for
+		// out-of-range values, unlike the casts above.
+		this.SetCode(Convert.ToSByte(value));
 	}
 
 	public sealed override ValueBase Duplicate()
